@@ -11,6 +11,36 @@ public class GameScene
     public GameObject arrowKeep, enemyKeep;
     public Barricates[] barricates = new Barricates[3];
     public GameObject combatTextPrefab, arrowPrefab;
+    public UIManager ui;
+    public InventoryManager inventoryManager;
+    public GameManager gameManager;
+    public PotionManager potions;
+    public LoginManager login;
+    public RefineManager refine;
+    public ForgeManager forgeManager;
+    public TownUIManager town;
+    public BGMManager bgm;
+    public CharSelectManager charSelect;
+    public LanguageManager language;
+    public Inventory usable, weapons, equipment, ect;
+    public PlayerStat[] stats = new PlayerStat[6];
+    public Slot[] panelWeaponSlots = new Slot[6], panelEquipmentSlots = new Slot[6];
+    public Slot improvedPotionSlot;
+    public ForTest forTest;
+    public ItemManager itemManager;
+
+    public const int SlotsPerInventory = 24;
+
+    // The saved party: job, level, weapon type, damage, magic damage, defence, health, mana, attack range.
+    private static readonly float[,] heroes =
+    {
+        { 1, 10, 1, 40, 5, 10, 400, 60, 100 },
+        { 2, 10, 2, 35, 5, 6, 300, 60, 90 },
+        { 3, 10, 4, 30, 5, 5, 260, 80, 500 },
+        { 4, 10, 3, 32, 5, 8, 320, 70, 100 },
+        { 5, 10, 5, 15, 30, 5, 240, 150, 450 },
+        { 6, 10, 5, 12, 40, 4, 220, 180, 450 },
+    };
 
     /// <summary>Empties the engine, builds the scene and starts it (Awake, OnEnable).</summary>
     public static GameScene Build()
@@ -45,6 +75,140 @@ public class GameScene
             Fill(barricates[i]);
             barricates[i].barricate.sprite = barricates[i].bari;
         }
+
+        BuildLobby();
+    }
+
+    /// <summary>The managers, lobby and town panels, the inventories and the character panels.</summary>
+    private void BuildLobby()
+    {
+        inventoryManager = Manager<InventoryManager>("InventoryManager");
+        inventoryManager.itemObject = Engine.Prefab(new GameObject("ItemObject"));
+        gameManager = Manager<GameManager>("GameManager");
+        potions = Manager<PotionManager>("PotionManager");
+        login = Manager<LoginManager>("LoginManager");
+        refine = Manager<RefineManager>("RefineManager");
+        refine.refineItemSlot.AddComponent<Image>();
+        forgeManager = Manager<ForgeManager>("ForgeManager");
+        town = Manager<TownUIManager>("TownUIManager");
+        bgm = Manager<BGMManager>("BGMManager");
+        bgm.bgmSource = bgm.gameObject.AddComponent<AudioSource>();
+        charSelect = Manager<CharSelectManager>("CharSelectManager");
+        language = Manager<LanguageManager>("LanguageManager");
+        forTest = Manager<ForTest>("ForTest");
+        itemManager = Manager<ItemManager>("ItemManager");
+        Type[] statTypes = { typeof(PlayerStatOne), typeof(PlayerStatTwo), typeof(PlayerStatThree), typeof(PlayerStatFour), typeof(PlayerStatFive), typeof(PlayerStatSix) };
+        for (int i = 0; i < 6; i++)
+        {
+            stats[i] = (PlayerStat)new GameObject(statTypes[i].Name).AddComponent(statTypes[i]);
+            Fill(stats[i]);
+            PlayerStat st = stats[i];
+            st.JobNo = (int)heroes[i, 0];
+            st.level = (int)heroes[i, 1];
+            st.weaponType = (int)heroes[i, 2];
+            st.damage = heroes[i, 3];
+            st.magicDamage = heroes[i, 4];
+            st.equipDef = heroes[i, 5];
+            st.vitalDef = heroes[i, 5];
+            st.healthPoint = heroes[i, 6];
+            st.manaPoint = heroes[i, 7];
+            st.attackRange = heroes[i, 8];
+            st.crit = 10;
+            st.hit = 90;
+            st.flee = 10;
+            st.moveSpeed = 150;
+            st.attackSpeed = 20;
+            st.maxPotion = 3;
+            st.potionhealth = 100;
+            st.potionmana = 50;
+            st.healthPotionType = 1;
+            st.manaPotionType = 1;
+            st.manaRegen = 5;
+        }
+
+        GameObject ui = new GameObject("UIManager");
+        this.ui = ui.AddComponent<UIManager>();
+        string[] buttons = { "InvenMoveBtnObject", "InvenUseSellRefineBtnObject", "InvenToolTipBtnObject", "InvenUsableBtnObject", "InvenWeaponBtnObject", "InvenEquipBtnObject", "InvenEctBtnObject" };
+        foreach (string button in buttons)
+        {
+            GameObject go = new GameObject(button);
+            go.AddComponent<Image>();
+            go.transform.parent = ui.transform;
+            typeof(UIManager).GetField(button).SetValue(this.ui, go);
+        }
+        this.ui.Inventories = new GameObject("Inventories");
+        this.ui.Inventories.transform.parent = ui.transform;
+        usable = MakeInventory("UsableInventory", "UsableSlot", ItemType.GENERICUSABLE);
+        weapons = MakeInventory("WeaponInventory", "WeaponSlot", ItemType.GENERICWEAPON);
+        equipment = MakeInventory("EquipmentInventory", "EquipmentSlot", ItemType.GENERICEQUIPMENT);
+        ect = MakeInventory("EctInventory", "EctSlot", ItemType.GENERICECT);
+        improvedPotionSlot = MakeSlot("ImprovedPotionSlot", "Untagged", ItemType.GENERICUSABLE, ui.transform);
+        this.ui.ImprovedPotionSlot = improvedPotionSlot.gameObject;
+        Fill(this.ui);
+        for (int i = 0; i < 6; i++)
+        {
+            Transform panel = ((GameObject)typeof(UIManager).GetField("charPanel" + Number(i)).GetValue(this.ui)).transform;
+            panel.parent = this.ui.charPanelHolder.transform;
+            panelWeaponSlots[i] = MakeSlot("WeaponSlot", "Untagged", ItemType.GENERICWEAPON, panel);
+            panelEquipmentSlots[i] = MakeSlot("EquipmentSlot", "Untagged", ItemType.GENERICEQUIPMENT, panel);
+            ((GameObject)typeof(UIManager).GetField("charStats" + Number(i)).GetValue(this.ui)).transform.parent = this.ui.charStatusHolder.transform;
+        }
+        foreach (FieldInfo f in typeof(UIManager).GetFields())
+        {
+            if (f.FieldType == typeof(Sprite))
+            {
+                typeof(Inventory).GetField(f.Name)?.SetValue(usable, f.GetValue(this.ui));
+            }
+        }
+        foreach (Inventory inventory in new[] { weapons, equipment, ect })
+        {
+            foreach (FieldInfo f in typeof(Inventory).GetFields())
+            {
+                if (f.FieldType == typeof(Sprite)) f.SetValue(inventory, f.GetValue(usable));
+            }
+        }
+        foreach (Inventory inventory in new[] { usable, weapons, equipment, ect })
+        {
+            inventory.InvenMoveBtnObject = this.ui.InvenMoveBtnObject;
+            inventory.InvenUseSellRefineBtnObject = this.ui.InvenUseSellRefineBtnObject;
+            inventory.InvenToolTipBtnObject = this.ui.InvenToolTipBtnObject;
+        }
+        foreach (GameObject panel in new[] { this.ui.BattleUI, this.ui.townUI, this.ui.dungeonUI, this.ui.weaponShop, this.ui.equipmentShop, this.ui.potionShop,
+            this.ui.forge, this.ui.forge2, this.ui.refinery, this.ui.alchemyGuild, this.ui.GetImgItemUI, this.ui.charStatusHolder, this.ui.ImprovedPotionSlot,
+            inventoryManager.toolTip, forgeManager.creationWindow, town.sellingHowManyWindow, town.sellingBox })
+        {
+            panel.SetActive(false);
+        }
+        this.ui.Inventories.SetActive(false);
+    }
+
+    private Inventory MakeInventory(string name, string slotTag, ItemType type)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.parent = ui.Inventories.transform;
+        typeof(UIManager).GetField(name).SetValue(ui, go);
+        for (int i = 0; i < SlotsPerInventory; i++)
+        {
+            MakeSlot(slotTag, slotTag, type, go.transform);
+        }
+        return go.AddComponent<Inventory>();
+    }
+
+    private static Slot MakeSlot(string name, string tag, ItemType type, Transform parent)
+    {
+        GameObject go = new GameObject(name);
+        go.tag = tag;
+        go.transform.parent = parent;
+        go.AddComponent<Image>();
+        Slot slot = go.AddComponent<Slot>();
+        slot.canContain = type;
+        Fill(slot);
+        return slot;
+    }
+
+    public static string Number(int index)
+    {
+        return new[] { "One", "Two", "Three", "Four", "Five", "Six" }[index];
     }
 
     /// <summary>A manager object carrying one component, its blank inspector references filled.</summary>

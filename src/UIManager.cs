@@ -193,6 +193,9 @@ public class UIManager : MonoBehaviour
             // Each time the inventory opens, the consumable tab is the one shown and the one
             // marked as selected.
             UsableInventory.SetActive(true);
+            WeaponInventory.SetActive(false);
+            EquipmentInventory.SetActive(false);
+            EctInventory.SetActive(false);
             InvenUsableBtnObject.GetComponent<Image>().sprite = InvenUsableSelectedBtn;
             if (InvenWeaponBtnObject.GetComponent<Image>().sprite == InvenWeaponSelectedBtn)
             {

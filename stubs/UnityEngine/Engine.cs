@@ -50,7 +50,7 @@ namespace UnityEngine
         {
             running = true;
             foreach (GameObject go in objects.ToArray())
-                if (go.activeInHierarchy) WakeAll(go);
+                if (go.transform.parent == null && go.activeInHierarchy) WakeAll(go);
         }
 
         public static void Step()

@@ -28,6 +28,12 @@ namespace UnityEngine
     {
         /// <summary>Every clip played, in order, so a run can be read back.</summary>
         public readonly List<AudioClip> played = new List<AudioClip>();
+        public AudioClip clip;
+
+        public void Play()
+        {
+            played.Add(clip);
+        }
 
         public void PlayOneShot(AudioClip clip, float volumeScale = 1f)
         {

@@ -1,0 +1,1 @@
+public enum Quality { COMMON, RARE, EPIC, LEGENDARY, ARTIFACT }
