@@ -1,6 +1,8 @@
 // A stand-in for the game's Unity scene, not the scene: the objects, names, tags, prefabs and
 // inspector values that the scene and a saved game would hold, built in code.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
@@ -31,6 +33,28 @@ public class GameScene
 
     public const int SlotsPerInventory = 24;
 
+    public PlayerAI[] players = new PlayerAI[6];
+    public PlayerSkill[] skills = new PlayerSkill[6];
+    public Castle castle;
+    public Castle[] castleColliders = new Castle[4];
+    public CameraRayCast cameraRayCast;
+    public CombatTextManager combatText;
+    public AllSkill allSkill;
+    public GameObject bombPrefab, spearPrefab, canonBallPrefab, mageAttackPrefab, monsterArrowPrefab;
+    public Dictionary<string, GameObject> monsterPrefabs = new Dictionary<string, GameObject>();
+
+    // The monster kinds: attack range, move speed, health, damage, magic damage, defence, attack interval.
+    private static readonly (string name, float range, float speed, float health, float damage, float magic, float def, float interval)[] monsters =
+    {
+        ("BombCat", 50, 160, 80, 10, 40, 0, 1.5f),
+        ("Slime", 100, 60, 320, 18, 0, 5, 1.5f),
+        ("Golem", 140, 40, 600, 30, 0, 10, 2.5f),
+        ("Mage", 400, 50, 200, 22, 22, 2, 2f),
+        ("Spear", 500, 55, 220, 24, 0, 4, 2f),
+        ("Archer", 590, 55, 200, 20, 0, 3, 1.8f),
+        ("Cannon", 600, 35, 360, 36, 0, 8, 3f),
+    };
+
     // The saved party: job, level, weapon type, damage, magic damage, defence, health, mana, attack range.
     private static readonly float[,] heroes =
     {
@@ -42,13 +66,14 @@ public class GameScene
         { 6, 10, 5, 12, 40, 4, 220, 180, 450 },
     };
 
-    /// <summary>Empties the engine, builds the scene and starts it (Awake, OnEnable).</summary>
+    /// <summary>Empties the engine, builds the scene and starts it (Awake, OnEnable, then Start in a first frame).</summary>
     public static GameScene Build()
     {
         Engine.Reset();
         GameScene scene = new GameScene();
         scene.BuildScene();
         Engine.Start();
+        Engine.Step();
         return scene;
     }
 
@@ -69,7 +94,7 @@ public class GameScene
         string[] names = { "BarricateOne", "BarricateTwo", "BarricateThree" };
         for (int i = 0; i < 3; i++)
         {
-            GameObject go = Tagged(names[i], "Castle", new Vector2(-600 + 60 * i, -100 + 100 * i), 60);
+            GameObject go = Tagged(names[i], "Castle", new Vector2(360, 450 - 100 * i), 60);
             barricates[i] = go.AddComponent<Barricates>();
             barricates[i].barricatesLv = 4;
             Fill(barricates[i]);
@@ -77,15 +102,126 @@ public class GameScene
         }
 
         BuildLobby();
+        BuildBattle();
+    }
+
+    /// <summary>The battle field: castle, its colliders, the six heroes, and the monster prefabs.</summary>
+    private void BuildBattle()
+    {
+        cameraRayCast = new GameObject("CameraRayCast").AddComponent<CameraRayCast>();
+        allSkill = Manager<AllSkill>("AllSkill");
+        combatText = Manager<CombatTextManager>("CombatTextManager");
+        combatText.textPrefab = combatTextPrefab;
+        combatText.textCanvas = new GameObject("CombatTextCanvas").transform;
+        combatText.speed = 60;
+        combatText.direction = new Vector3(0, 1, 0);
+        combatText.fadeTime = 1f;
+        gameManager.isStage = true;
+        gameManager.stageLevel = 2;
+        castle = Manager<Castle>("Castle");
+        castle.castleTotalHp = 2000;
+        for (int i = 0; i < 4; i++)
+        {
+            GameObject go = Tagged("CastleColider" + Number(i), "Castle", new Vector2(250, new[] { 500, 430, 350, 250 }[i]), 70);
+            castleColliders[i] = go.AddComponent<Castle>();
+            Barricates wall = go.AddComponent<Barricates>();
+            wall.barricatesLv = 40;
+            Fill(wall);
+        }
+
+        GameObject arrow = Projectile<Arrow>("StaffAttack");
+        GameObject clericArrow = Projectile<Arrow>("ClericStaffAttack");
+        GameObject movingPoint = Engine.Prefab(new GameObject("MovingPoint"));
+        Type[] skillTypes = { typeof(PlayerOneSkill), typeof(PlayerTwoSkill), typeof(PlayerThreeSkill), typeof(PlayerFourSkill), typeof(PlayerFiveSkill), typeof(PlayerSixSkill) };
+        for (int i = 0; i < 6; i++)
+        {
+            skills[i] = (PlayerSkill)new GameObject(skillTypes[i].Name).AddComponent(skillTypes[i]);
+            typeof(CharSelectManager).GetField("player" + Number(i) + "AllocatedSlotNo").SetValue(charSelect, i + 1);
+            GameObject hero = Tagged("Player" + (i + 1), "Player", new Vector2(440 + 40 * (i % 3), 250 + 50 * i), 60);
+            players[i] = hero.AddComponent<PlayerAI>();
+            players[i].arrowPrefab = arrowPrefab;
+            players[i].staffAttackPrefab = arrow;
+            players[i].clericStaffAttackPrefab = clericArrow;
+            players[i].playerMovingPoint = movingPoint;
+            Fill(players[i], "nearestEnemy");
+            foreach (GameObject effect in new[] { players[i].stunEff, players[i].bleedEff, players[i].burningEff, players[i].slowEff, players[i].knockbackEff })
+            {
+                effect.SetActive(false);
+            }
+        }
+
+        bombPrefab = Projectile<Bomb>("Bomb");
+        spearPrefab = Projectile<Spear>("Spear");
+        canonBallPrefab = Projectile<CanonBall>("CanonBall");
+        mageAttackPrefab = Projectile<MageAttack>("MageAttack");
+        monsterArrowPrefab = Projectile<MonsterArrow>("MonsterArrow");
+        foreach (var kind in monsters)
+        {
+            GameObject go = Tagged(kind.name, "Enemy", Vector2.zero, 60);
+            EnemyAI enemy = go.AddComponent<EnemyAI>();
+            enemy.enemyAttackRange = kind.range;
+            enemy.enemyMoveSpeed = kind.speed;
+            enemy.baseEnemyTotalHealth = kind.health;
+            enemy.baseEnemyDamage = kind.damage;
+            enemy.baseEnemyMagicDamage = kind.magic;
+            enemy.baseMonsterEquipDef = kind.def;
+            enemy.baseMonsterVitDef = kind.def;
+            enemy.baseEnemyCriticalRate = 5;
+            enemy.baseEnemyFleeRate = 5;
+            enemy.baseEnemyHitRate = 90;
+            enemy.enemyAttackSpeed = kind.interval;
+            enemy.enemyExp = 10;
+            enemy.whichStatus = kind.range == 100 ? 1 : 0;
+            enemy.bombPrefab = bombPrefab;
+            enemy.spearPrefab = spearPrefab;
+            enemy.canonBallPrefab = canonBallPrefab;
+            enemy.mageAttackPrefab = mageAttackPrefab;
+            enemy.arrowPrefab = monsterArrowPrefab;
+            Fill(enemy, "target", "nearestPlayer");
+            foreach (GameObject effect in new[] { enemy.stunEff, enemy.bleedEff, enemy.slowEff, enemy.knockbackEff, enemy.burningEff })
+            {
+                effect.SetActive(false);
+            }
+            monsterPrefabs[kind.name] = Engine.Prefab(go);
+        }
+    }
+
+    /// <summary>
+    /// Sets the battle going as the stage code would: each hero's stats set up, isBattle, its AI
+    /// started; the monsters placed from their prefabs, one wave of each kind given.
+    /// </summary>
+    public void StartBattle(params string[] wave)
+    {
+        ui.BattleUI.SetActive(true);
+        foreach (PlayerAI player in players.Where(p => p.gameObject.activeSelf))
+        {
+            player.PlayerStatSetup();
+            player.isBattle = true;
+            player.CharacterAIStart();
+        }
+        for (int i = 0; i < wave.Length; i++)
+        {
+            Spawn(wave[i], new Vector2(1400 + 120 * i, 250 + 60 * (i % 5)));
+        }
+    }
+
+    public EnemyAI Spawn(string kind, Vector2 position)
+    {
+        GameObject monster = UnityEngine.Object.Instantiate(monsterPrefabs[kind], position, Quaternion.identity);
+        monster.transform.parent = enemyKeep.transform;
+        return monster.GetComponent<EnemyAI>();
     }
 
     /// <summary>The managers, lobby and town panels, the inventories and the character panels.</summary>
     private void BuildLobby()
     {
-        inventoryManager = Manager<InventoryManager>("InventoryManager");
+        inventoryManager = new GameObject("InventoryManager").AddComponent<InventoryManager>();
+        Fill(inventoryManager, "Clicked");
         inventoryManager.itemObject = Engine.Prefab(new GameObject("ItemObject"));
         gameManager = Manager<GameManager>("GameManager");
         potions = Manager<PotionManager>("PotionManager");
+        potions.healthPotionOneCount = 5;
+        potions.manaPotionOneCount = 5;
         login = Manager<LoginManager>("LoginManager");
         refine = Manager<RefineManager>("RefineManager");
         refine.refineItemSlot.AddComponent<Image>();
@@ -237,13 +373,13 @@ public class GameScene
 
     /// <summary>
     /// Gives every empty inspector reference of the component (a game object, image, text, clip,
-    /// sprite or animation) a blank object named after its field.
+    /// sprite or animation) a blank object named after its field; the named run-time fields stay empty.
     /// </summary>
-    public static void Fill(MonoBehaviour component)
+    public static void Fill(MonoBehaviour component, params string[] runtime)
     {
         foreach (FieldInfo f in component.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
         {
-            if (f.GetValue(component) is UnityEngine.Object existing && existing) continue;
+            if (f.GetValue(component) is UnityEngine.Object existing && existing || Array.IndexOf(runtime, f.Name) >= 0) continue;
             object blank = null;
             if (f.FieldType == typeof(GameObject)) blank = Child(component, f.Name);
             else if (f.FieldType == typeof(Image) || f.FieldType == typeof(Text) || f.FieldType == typeof(Spine.Unity.SkeletonAnimation))

@@ -8,6 +8,16 @@ public class GameManager : MonoBehaviour
     public Text goldText;           // 골드 표시
     public GameObject adBtn;        // 로비 광고 버튼
 
+    // 스테이지, 무한모드
+    public bool isStage;
+    public bool isUnlimit;
+    public int stageLevel;
+    public int UnlimitStageLevel;
+    public float unLimitScore;
+    public Text UnlimitScoreText;
+    public int enemyKilled;         // 스테이지에서 잡은 몬스터 수
+    public Text enemyKilledText;
+
     // 싱글톤
     private static GameManager instance;
     public static GameManager Instance
@@ -21,5 +31,12 @@ public class GameManager : MonoBehaviour
 
             return instance;
         }
+    }
+
+    /// <summary>Counts one monster killed in stage mode and shows the count.</summary>
+    public void EnemyKilledCount()
+    {
+        enemyKilled++;
+        enemyKilledText.text = enemyKilled.ToString();
     }
 }

@@ -204,9 +204,9 @@ public partial class PlayerAI : MonoBehaviour {
         if (Random.Range(1, 100) < playerFleeRate - enemyAttackStats[2])
         {
             //회피율 증가 스킬 체크
-            if (PlayerOneSkill.Instance.efficentBattleLv > 0 && !isEfficientBattle)
+            if (PlayerSkill.Of(gameObject).efficentBattleLv > 0 && !isEfficientBattle)
             {
-                StartCoroutine(BuffEfficientBattle(PlayerOneSkill.Instance.efficentBattleLv));
+                StartCoroutine(BuffEfficientBattle(PlayerSkill.Of(gameObject).efficentBattleLv));
             }
             CombatTextManager.Instance.CreateText(textPos, "Miss", Color.white);
         }

@@ -2,8 +2,154 @@ using UnityEngine.UI;
 using UnityEngine;
 using GameUtil;
 using UnityEngine.Events;
+using Spine.Unity;
 public partial class PlayerAI : MonoBehaviour
 {
+    // 인스펙터 참조
+    public SkeletonAnimation anim;
+    public GameObject barCanvas;            // 체력, 마나 바
+    public GameObject playerMovingPoint;    // 이동 명령 표시
+    public Image playerHealthBar;
+    public Image playerManaBar;
+    public Image slotOneCoolTime;
+    public Image slotTwoCoolTime;
+    public Image slotThreeCoolTime;
+    public Image slotFourCoolTime;
+    public GameObject stunEff;
+    public GameObject bleedEff;
+    public GameObject burningEff;
+    public GameObject slowEff;
+    public GameObject knockbackEff;
+    public GameObject arrowPrefab;
+    public GameObject staffAttackPrefab;
+    public GameObject clericStaffAttackPrefab;
+
+    // PlayerStatSetup 이 채우는 스탯
+    public int playerJobNo;
+    public int playerLv;
+    public int playerWeaponType;
+    public float playerElementType;
+    public float playerDamage;
+    public float playerMagicDamage;
+    public float playerEquipDef;
+    public float playerVitDef;
+    public float playerCriticalRate;
+    public float playerFleeRate;
+    public float playerHitRate;
+    public float playerCoolTimeReduce;
+    public float playerTotalHealth;
+    public float playerCurrentHealth;
+    public float playerTotalMana;
+    public float playerCurrentMana;
+    public float playerMoveSpeed;
+    public float playerAttackRange;
+    public float playerAttackSpeed;
+    public float playerFireResist;
+    public float playerColdResist;
+    public float playerLightningResist;
+    public float playerEarthResist;
+    public float playerHolyResist;
+    public float playerDarkResist;
+    public float playerManaRegen;
+    public float playerTenacity;
+    public int playerMaxPotion;
+    public int playerCurrentPotion;
+    public int playerHealthPotionType;
+    public int playerManaPotionType;
+    public float playerHealthPotionRestore;
+    public float playerManaPotionRestore;
+    public int canGaurd;
+    public int CurrentGaurd;
+
+    // 스킬 슬롯과 패시브
+    public int slotOneSkillNo;
+    public int slotOneSkillLv;
+    public float slotOneSkillCoolTime;
+    public float slotOneSkillManaCost;
+    public float slotOneSkillTimer;
+    public int slotTwoSkillNo;
+    public int slotTwoSkillLv;
+    public float slotTwoSkillCoolTime;
+    public float slotTwoSkillManaCost;
+    public float slotTwoSkillTimer;
+    public int slotThreeSkillNo;
+    public int slotThreeSkillLv;
+    public float slotThreeSkillCoolTime;
+    public float slotThreeSkillManaCost;
+    public float slotThreeSkillTimer;
+    public int slotFourSkillNo;
+    public int slotFourSkillLv;
+    public float slotFourSkillCoolTime;
+    public float slotFourSkillManaCost;
+    public float slotFourSkillTimer;
+    public int headShotLv;
+    public int headShotStack;
+    public int manaArrowLv;
+    public int doubleAttackLv;
+    public int holyWeaponLv;
+    public int holyWeaponStack;
+    public int cAutoSpellLv;
+    public int mAutoSpellLv;
+
+    // 전투 상태
+    public PlayerState playerState = PlayerState.idle;
+    public GameObject nearestEnemy;
+    public bool isBattle;
+    public bool isDie;
+    public bool isidle;
+    public bool isMove;
+    public bool isAttacking;
+    public bool orderMoving;
+    public bool orderTargeting;
+    public bool movingDone = true;
+    public float attackmotionDelayTimer;
+    public float SkillMotionDelay = 1f;
+    public float SkillDelay;
+    public float stunTimer;
+    public bool isSlow;
+    public bool isBerserk;
+    public bool isIncreaseFlee;
+    public bool isSnipe;
+    public bool isOverThrust;
+    public bool isHolyArmor;
+    public bool isDefending;
+    public bool isEnchantWeapon;
+    public bool isEfficientBattle;
+    public Vector2 textPos;
+
+    /// <summary>
+    /// The run-time half of the set-up, which death leaves stale: buff flags, slow, stun, effects,
+    /// stacks and motion state. Revive calls it after PlayerStatSetup, which rebuilds the numbers.
+    /// </summary>
+    public void PlayerStatTwoSetup()
+    {
+        isBerserk = false;
+        isIncreaseFlee = false;
+        isSnipe = false;
+        isOverThrust = false;
+        isHolyArmor = false;
+        isDefending = false;
+        isEnchantWeapon = false;
+        isEfficientBattle = false;
+        isSlow = false;
+        isidle = false;
+        stunTimer = 0f;
+        stunEff.SetActive(false);
+        bleedEff.SetActive(false);
+        burningEff.SetActive(false);
+        slowEff.SetActive(false);
+        knockbackEff.SetActive(false);
+        headShotStack = 0;
+        holyWeaponStack = 0;
+        isAttacking = false;
+        isMove = false;
+        orderMoving = false;
+        orderTargeting = false;
+        movingDone = true;
+        playerState = PlayerState.idle;
+        SkillMotionDelay = 1f;
+        SkillDelay = 0f;
+    }
     /// <summary>
     /// Copies one hero's stats and skill loadout into this AI's fields. The hero is chosen only by
     /// the exact GameObject name "Player1" to "Player6". Any other name leaves every field as it

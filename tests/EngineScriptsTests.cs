@@ -11,7 +11,9 @@ using Xunit;
 public class HitRecorder : MonoBehaviour
 {
     public float[] received;
-    void EnemyGetHit(float[] stats) { received = stats; }
+    public System.Collections.Generic.List<float[]> hits = new System.Collections.Generic.List<float[]>();
+    void EnemyGetHit(float[] stats) { received = stats; hits.Add((float[])stats.Clone()); }
+    void PlayerGetHit(float[] stats) { hits.Add((float[])stats.Clone()); }
 }
 
 public class EngineScriptsTests

@@ -33,7 +33,7 @@ namespace UnityEngine
                 go.destroyed = true;
                 foreach (Component c in go.components) c.destroyed = true;
             }
-            objects.Clear(); coroutines.Clear(); invokes.Clear(); doomed.Clear(); touching.Clear();
+            objects.Clear(); coroutines.Clear(); exceptions.Clear(); invokes.Clear(); doomed.Clear(); touching.Clear();
             running = false; frameCount = 0; time = 0;
             Random.InitState(0);
         }
@@ -99,6 +99,15 @@ namespace UnityEngine
         public static T[] All<T>()
         {
             return Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).ToArray();
+        }
+
+        /// <summary>Every exception a script threw, which Unity logs while the game goes on.</summary>
+        public static readonly List<Exception> exceptions = new List<Exception>();
+
+        private static void LogException(Exception e)
+        {
+            exceptions.Add(e);
+            Debug.Log(e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace);
         }
 
         internal static void Register(GameObject go) { objects.Add(go); }
@@ -190,7 +199,16 @@ namespace UnityEngine
             MethodInfo m = Find(mb.GetType(), name);
             if (m == null) return false;
             object[] args = m.GetParameters().Length == 1 ? new[] { value } : new object[0];
-            object result = m.Invoke(mb, args);
+            object result;
+            try
+            {
+                result = m.Invoke(mb, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                LogException(e.InnerException);
+                return true;
+            }
             if (result is IEnumerator routine) mb.StartCoroutine(routine);
             return true;
         }
@@ -241,7 +259,18 @@ namespace UnityEngine
             {
                 if (!co.owner || !co.owner.gameObject.activeInHierarchy) { co.done = true; return; }
                 IEnumerator top = co.stack.Peek();
-                if (!top.MoveNext())
+                bool more;
+                try
+                {
+                    more = top.MoveNext();
+                }
+                catch (Exception e)
+                {
+                    LogException(e);
+                    co.done = true;
+                    return;
+                }
+                if (!more)
                 {
                     co.stack.Pop();
                     if (co.stack.Count == 0) co.done = true;

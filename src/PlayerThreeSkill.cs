@@ -1,0 +1,16 @@
+public class PlayerThreeSkill : PlayerSkill
+{
+    private static PlayerThreeSkill instance;
+    public static PlayerThreeSkill Instance
+    {
+        get
+        {
+            if (instance == null)
+            {
+                instance = FindObjectOfType<PlayerThreeSkill>();
+            }
+
+            return instance;
+        }
+    }
+}
