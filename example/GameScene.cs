@@ -43,6 +43,17 @@ public class GameScene
     public GameObject bombPrefab, spearPrefab, canonBallPrefab, mageAttackPrefab, monsterArrowPrefab;
     public Dictionary<string, GameObject> monsterPrefabs = new Dictionary<string, GameObject>();
 
+    // The saved skill slots one and two of each hero: skill number, level, cool time, mana cost.
+    private static readonly int[,][] loadouts =
+    {
+        { new[] { 1, 3, 7, 8 }, new[] { 3, 2, 8, 7 } },
+        { new[] { 21, 3, 12, 8 }, new[] { 22, 3, 9, 8 } },
+        { new[] { 41, 3, 10, 10 }, new[] { 43, 2, 30, 12 } },
+        { new[] { 61, 2, 6, 7 }, new[] { 62, 2, 30, 12 } },
+        { new[] { 81, 3, 8, 13 }, new[] { 82, 3, 6, 8 } },
+        { new[] { 101, 3, 5, 8 }, new[] { 106, 3, 9, 13 } },
+    };
+
     // The monster kinds: attack range, move speed, health, damage, magic damage, defence, attack interval.
     private static readonly (string name, float range, float speed, float health, float damage, float magic, float def, float interval)[] monsters =
     {
@@ -109,7 +120,11 @@ public class GameScene
     private void BuildBattle()
     {
         cameraRayCast = new GameObject("CameraRayCast").AddComponent<CameraRayCast>();
-        allSkill = Manager<AllSkill>("AllSkill");
+        allSkill = new GameObject("AllSkill").AddComponent<AllSkill>();
+        allSkill.magicArrowPrefab = Projectile<MagicArrow>("MagicArrow");
+        allSkill.lightningBallPrefab = Projectile<LightningBall>("LightningBall");
+        allSkill.darkBallPrefab = Projectile<DarkBall>("DarkBall");
+        allSkill.seismicShovePrefab = Projectile<SeismicShove>("SeismicShove");
         combatText = Manager<CombatTextManager>("CombatTextManager");
         combatText.textPrefab = combatTextPrefab;
         combatText.textCanvas = new GameObject("CombatTextCanvas").transform;
@@ -136,6 +151,15 @@ public class GameScene
         for (int i = 0; i < 6; i++)
         {
             skills[i] = (PlayerSkill)new GameObject(skillTypes[i].Name).AddComponent(skillTypes[i]);
+            for (int slot = 0; slot < 2; slot++)
+            {
+                int[] saved = loadouts[i, slot];
+                foreach (string field in new[] { "No", "Lv", "CoolTime", "ManaCost" })
+                {
+                    FieldInfo f = typeof(PlayerSkill).GetField("slot" + Number(slot) + "Skill" + field);
+                    f.SetValue(skills[i], f.FieldType == typeof(int) ? (object)saved[Array.IndexOf(new[] { "No", "Lv", "CoolTime", "ManaCost" }, field)] : (float)saved[Array.IndexOf(new[] { "No", "Lv", "CoolTime", "ManaCost" }, field)]);
+                }
+            }
             typeof(CharSelectManager).GetField("player" + Number(i) + "AllocatedSlotNo").SetValue(charSelect, i + 1);
             GameObject hero = Tagged("Player" + (i + 1), "Player", new Vector2(440 + 40 * (i % 3), 250 + 50 * i), 60);
             players[i] = hero.AddComponent<PlayerAI>();
@@ -219,6 +243,7 @@ public class GameScene
         Fill(inventoryManager, "Clicked");
         inventoryManager.itemObject = Engine.Prefab(new GameObject("ItemObject"));
         gameManager = Manager<GameManager>("GameManager");
+        gameManager.gold = 5000;
         potions = Manager<PotionManager>("PotionManager");
         potions.healthPotionOneCount = 5;
         potions.manaPotionOneCount = 5;

@@ -77,7 +77,7 @@ public class BattleTests
         scene.skills[0].headShotLv = 3;
         scene.skills[0].manaArrowLv = 5;
         EnemyAI target = Still("Golem", 520);
-        target.baseEnemyTotalHealth = 100000;
+        target.enemyCurrentHealth = 100000;
         HitRecorder hits = target.gameObject.AddComponent<HitRecorder>();
         scene.StartBattle();
         scene.players[0].playerCurrentMana = 10;
@@ -313,8 +313,9 @@ public class BattleTests
     {
         Only(5);
         scene.potions.manaPotionOneCount = 1;
+        scene.skills[4].slotOneSkillNo = scene.skills[4].slotTwoSkillNo = 0;
         EnemyAI golem = Still("Golem", 700);
-        golem.baseEnemyTotalHealth = 100000;
+        golem.enemyCurrentHealth = 100000;
         scene.StartBattle();
         PlayerAI hero = scene.players[4];
         hero.playerCurrentMana = 100;
@@ -442,5 +443,55 @@ public class BattleTests
         Assert.Equal(400, hero.playerCurrentHealth);
         Assert.Equal(60, hero.playerCurrentMana);
         Assert.False(hero.bleedEff.activeSelf);
+    }
+
+    [Fact]
+    public void SkillSlotsCastOnTheirCoolTimeSpendingManaAndGold()
+    {
+        Only(4);
+        scene.skills[3].slotTwoSkillCoolTime = 5;
+        EnemyAI golem = Still("Golem", 530, 400);
+        golem.enemyCurrentHealth = 100000;
+        HitRecorder hits = golem.gameObject.AddComponent<HitRecorder>();
+        scene.StartBattle();
+        PlayerAI merchant = scene.players[3];
+        Engine.Run(12f);
+        Assert.Contains(hits.hits, h => h[0] >= 64);
+        Assert.True(merchant.isOverThrust);
+        Assert.True(scene.gameManager.gold <= 5000 - 20 - 40);
+        Assert.True(merchant.playerCurrentMana < merchant.playerTotalMana);
+    }
+
+    [Fact]
+    public void TheHealerAimsAtTheWeakestAlly()
+    {
+        Only(1, 5);
+        EnemyAI golem = Still("Golem", 700, 300);
+        golem.enemyCurrentHealth = 100000;
+        scene.StartBattle();
+        scene.players[0].isidle = true;
+        scene.players[0].playerCurrentHealth = 100;
+        Engine.Run(10f, () => scene.players[0].playerCurrentHealth > 100);
+        Assert.Equal(100 + 60, scene.players[0].playerCurrentHealth);
+    }
+
+    [Fact]
+    public void TheSelectedHeroCastsOnlyByItsSlotButtons()
+    {
+        Only(1);
+        EnemyAI golem = Still("Golem", 560, 250);
+        golem.enemyCurrentHealth = 100000;
+        golem.enemyFleeRate = 0;
+        HitRecorder hits = golem.gameObject.AddComponent<HitRecorder>();
+        scene.cameraRayCast.clickedPlayer = scene.players[0].gameObject;
+        scene.StartBattle();
+        Engine.Run(10f);
+        Assert.DoesNotContain(hits.hits, h => h[0] == 64);
+        Assert.Equal(60, scene.players[0].playerCurrentMana);
+        Assert.Equal(1f, scene.players[0].slotOneCoolTime.fillAmount);
+        scene.players[0].UseSkillSlotOne();
+        Engine.Run(1f);
+        Assert.Contains(hits.hits, h => h[0] == 64);
+        Assert.True(scene.players[0].playerCurrentMana < 60);
     }
 }

@@ -320,8 +320,8 @@ public class LobbyInventoryTests
         Assert.Equal(7, scene.ect.allSlots.Count(s => !s.GetComponent<Slot>().isEmpty));
         Assert.Equal(2, scene.equipment.allSlots.Count(s => !s.GetComponent<Slot>().isEmpty));
         Assert.Equal("만능비약7", UsableSlot(0).CurrentItem.Item.ItemName);
-        Assert.Equal(1000000, scene.gameManager.gold);
-        Assert.Equal(1000000.ToString("###,###,##0"), scene.gameManager.goldText.text);
+        Assert.Equal(1005000, scene.gameManager.gold);
+        Assert.Equal(1005000.ToString("###,###,##0"), scene.gameManager.goldText.text);
     }
 
     [Fact]
