@@ -41,6 +41,8 @@ public class GameScene
     public CombatTextManager combatText;
     public AllSkill allSkill;
     public GameObject bombPrefab, spearPrefab, canonBallPrefab, mageAttackPrefab, monsterArrowPrefab;
+    public SkillUIManager skillUI;
+    public JobManager jobManager;
     public Dictionary<string, GameObject> monsterPrefabs = new Dictionary<string, GameObject>();
 
     // The saved skill slots one and two of each hero: skill number, level, cool time, mana cost.
@@ -114,6 +116,29 @@ public class GameScene
 
         BuildLobby();
         BuildBattle();
+        BuildSkillTree();
+    }
+
+    /// <summary>The skill tree screen: trees of every job, the skill windows, the slots and their icons.</summary>
+    private void BuildSkillTree()
+    {
+        jobManager = Manager<JobManager>("JobManager");
+        jobManager.msgBox.SetActive(false);
+        skillUI = Manager<SkillUIManager>("SkillUIManager");
+        foreach (FieldInfo f in typeof(SkillUIManager).GetFields())
+        {
+            if (f.FieldType == typeof(GameObject))
+            {
+                GameObject go = (GameObject)f.GetValue(skillUI);
+                if (f.Name.Contains("Slot") || f.Name.EndsWith("Btn")) go.AddComponent<Image>();
+                else go.SetActive(false);
+            }
+        }
+        foreach (int skillNo in new[] { 1, 2, 3, 4, 21, 22, 23, 24, 41, 42, 43, 61, 62, 81, 82, 83, 101, 102, 103, 104, 105, 106, 107, 108, 121, 122, 141, 142,
+            161, 162, 181, 201, 221, 241, 242, 261, 262, 281, 282, 283, 301, 302, 303, 321, 322, 323, 324, 341, 342, 343, 344 })
+        {
+            skillUI.skillIcons[skillNo] = new Sprite { name = "Skill" + skillNo };
+        }
     }
 
     /// <summary>The battle field: castle, its colliders, the six heroes, and the monster prefabs.</summary>

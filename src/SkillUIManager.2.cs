@@ -180,7 +180,7 @@ public partial class SkillUIManager : MonoBehaviour
 						defendingText.text = PlayerOneSkill.Instance.defendingLv + "/10";
 						shieldmasteryText.text = PlayerOneSkill.Instance.shieldMasteryLv + "/10";
 						blockingText.text = PlayerOneSkill.Instance.blockingLv + "/10";
-						guardingText.text = PlayerOneSkill.Instance.blockingLv + "/2";
+						guardingText.text = PlayerOneSkill.Instance.guardingLv + "/2";
 						// Capped at 5 rather than 10, so a fully learned skill reads "5/5".
 						centrifugalforceText.text = PlayerOneSkill.Instance.centrifugalforceLv + "/5";
 						break;
@@ -512,7 +512,7 @@ public partial class SkillUIManager : MonoBehaviour
 						defendingText.text = PlayerTwoSkill.Instance.defendingLv + "/10";
 						shieldmasteryText.text = PlayerTwoSkill.Instance.shieldMasteryLv + "/10";
 						blockingText.text = PlayerTwoSkill.Instance.blockingLv + "/10";
-						guardingText.text = PlayerTwoSkill.Instance.blockingLv + "/2";
+						guardingText.text = PlayerTwoSkill.Instance.guardingLv + "/2";
 						centrifugalforceText.text = PlayerTwoSkill.Instance.centrifugalforceLv + "/5";
 						break;
 					case 13:
@@ -803,7 +803,7 @@ public partial class SkillUIManager : MonoBehaviour
 						defendingText.text = PlayerThreeSkill.Instance.defendingLv + "/10";
 						shieldmasteryText.text = PlayerThreeSkill.Instance.shieldMasteryLv + "/10";
 						blockingText.text = PlayerThreeSkill.Instance.blockingLv + "/10";
-						guardingText.text = PlayerThreeSkill.Instance.blockingLv + "/2";
+						guardingText.text = PlayerThreeSkill.Instance.guardingLv + "/2";
 						centrifugalforceText.text = PlayerThreeSkill.Instance.centrifugalforceLv + "/5";
 						break;
 					case 13:
@@ -1094,7 +1094,7 @@ public partial class SkillUIManager : MonoBehaviour
 						defendingText.text = PlayerFourSkill.Instance.defendingLv + "/10";
 						shieldmasteryText.text = PlayerFourSkill.Instance.shieldMasteryLv + "/10";
 						blockingText.text = PlayerFourSkill.Instance.blockingLv + "/10";
-						guardingText.text = PlayerFourSkill.Instance.blockingLv + "/2";
+						guardingText.text = PlayerFourSkill.Instance.guardingLv + "/2";
 						centrifugalforceText.text = PlayerFourSkill.Instance.centrifugalforceLv + "/5";
 						break;
 					case 13:
@@ -1385,7 +1385,7 @@ public partial class SkillUIManager : MonoBehaviour
 						defendingText.text = PlayerFiveSkill.Instance.defendingLv + "/10";
 						shieldmasteryText.text = PlayerFiveSkill.Instance.shieldMasteryLv + "/10";
 						blockingText.text = PlayerFiveSkill.Instance.blockingLv + "/10";
-						guardingText.text = PlayerFiveSkill.Instance.blockingLv + "/2";
+						guardingText.text = PlayerFiveSkill.Instance.guardingLv + "/2";
 						centrifugalforceText.text = PlayerFiveSkill.Instance.centrifugalforceLv + "/5";
 						break;
 					case 13:
@@ -1676,7 +1676,7 @@ public partial class SkillUIManager : MonoBehaviour
 						defendingText.text = PlayerSixSkill.Instance.defendingLv + "/10";
 						shieldmasteryText.text = PlayerSixSkill.Instance.shieldMasteryLv + "/10";
 						blockingText.text = PlayerSixSkill.Instance.blockingLv + "/10";
-						guardingText.text = PlayerSixSkill.Instance.blockingLv + "/2";
+						guardingText.text = PlayerSixSkill.Instance.guardingLv + "/2";
 						centrifugalforceText.text = PlayerSixSkill.Instance.centrifugalforceLv + "/5";
 						break;
 					case 13:

@@ -215,4 +215,74 @@ public partial class SkillUIManager : MonoBehaviour
     {
         JobManager.Instance.ActiveMsgBox("요구스킬레벨이 부족합니다");
     }
+
+    /// <summary>
+    /// Called with 1 while the tree opens, shows the member's saved slot one. Called from the skill
+    /// window's equip button with any other value, puts the selected active skill into slot one:
+    /// its number, level, cool time and mana cost as its description states, then the stats are
+    /// rebuilt as OnClickSkillSlotOneBtn does.
+    /// </summary>
+    public void OnClickSKillOneSlotEquipBtn(int onOpen)
+    {
+        EquipSlot(0, onOpen, SkillSlotOne, emptyslotOne, new[] { POneCSlotOne, PTwoCSlotOne, PThreeCSlotOne, PFourCSlotOne, PFiveCSlotOne, PSixCSlotOne });
+    }
+
+    public void OnClickSKillTwoSlotEquipBtn(int onOpen)
+    {
+        EquipSlot(1, onOpen, SkillSlotTwo, emptyslotTwo, new[] { POneCSlotTwo, PTwoCSlotTwo, PThreeCSlotTwo, PFourCSlotTwo, PFiveCSlotTwo, PSixCSlotTwo });
+    }
+
+    public void OnClickSKillThreeSlotEquipBtn(int onOpen)
+    {
+        EquipSlot(2, onOpen, SkillSlotThree, emptyslotThree, new[] { POneCSlotThree, PTwoCSlotThree, PThreeCSlotThree, PFourCSlotThree, PFiveCSlotThree, PSixCSlotThree });
+    }
+
+    public void OnClickSKillFourSlotEquipBtn(int onOpen)
+    {
+        EquipSlot(3, onOpen, SkillSlotFour, emptyslotFour, new[] { POneCSlotFour, PTwoCSlotFour, PThreeCSlotFour, PFourCSlotFour, PFiveCSlotFour, PSixCSlotFour });
+    }
+
+    private void EquipSlot(int slot, int onOpen, GameObject skillSlot, Sprite emptySlot, GameObject[] memberSlots)
+    {
+        if (playerNo < 1 || playerNo > 6)
+        {
+            return;
+        }
+        PlayerSkill skills = new PlayerSkill[] { PlayerOneSkill.Instance, PlayerTwoSkill.Instance, PlayerThreeSkill.Instance,
+            PlayerFourSkill.Instance, PlayerFiveSkill.Instance, PlayerSixSkill.Instance }[playerNo - 1];
+        string slotName = "slot" + new[] { "One", "Two", "Three", "Four" }[slot] + "Skill";
+        System.Reflection.FieldInfo skillNo = typeof(PlayerSkill).GetField(slotName + "No");
+
+        if (onOpen != 1)
+        {
+            // 액티브 스킬창이 열려있을때만 장착
+            if (!SkillManageWindow.activeSelf || CurrentSkillNo == 0)
+            {
+                return;
+            }
+            BaseDescriptionTextUpdate();
+            int skillLv = int.Parse(ActiveSkillLv.Split('/')[0]);
+            // 설명의 "쿨타임 N초 [- 스킬레벨]", "마나소모 A+스킬레벨[xB]"
+            System.Text.RegularExpressions.Match coolTime = System.Text.RegularExpressions.Regex.Match(baseDescription, "쿨타임 (\\d+) ?초( - 스킬레벨)?");
+            System.Text.RegularExpressions.Match manaCost = System.Text.RegularExpressions.Regex.Match(baseDescription, "마나소모 (\\d+)\\+스킬레벨(x(\\d+))?");
+            skillNo.SetValue(skills, CurrentSkillNo);
+            typeof(PlayerSkill).GetField(slotName + "Lv").SetValue(skills, skillLv);
+            typeof(PlayerSkill).GetField(slotName + "CoolTime").SetValue(skills, float.Parse(coolTime.Groups[1].Value) - (coolTime.Groups[2].Success ? skillLv : 0));
+            typeof(PlayerSkill).GetField(slotName + "ManaCost").SetValue(skills, float.Parse(manaCost.Groups[1].Value) + skillLv * (manaCost.Groups[3].Success ? int.Parse(manaCost.Groups[3].Value) : 1));
+        }
+
+        int equipped = (int)skillNo.GetValue(skills);
+        Sprite icon = equipped == 0 ? emptySlot : skillIcons[equipped];
+        skillSlot.GetComponent<Image>().sprite = icon;
+        memberSlots[playerNo - 1].GetComponent<Image>().sprite = icon;
+
+        if (onOpen != 1)
+        {
+            CharSelectManager.Instance.BattleBiginAllPlayerStatSetup();
+            if (isOpenSkillTree == 0)
+            {
+                SoundManager.Instance.UIBtnClickSound();
+            }
+        }
+    }
 }
