@@ -494,4 +494,23 @@ public class BattleTests
         Assert.Contains(hits.hits, h => h[0] == 64);
         Assert.True(scene.players[0].playerCurrentMana < 60);
     }
+
+    [Fact]
+    public void GuardChargesComeFromTheFormationSlotAndMeleeMonstersClaimThem()
+    {
+        Only(1, 4);
+        scene.skills[0].guardingLv = 2;
+        scene.StartBattle();
+        Assert.Equal(5, scene.players[0].canGaurd);
+        Assert.Equal(1, scene.players[3].canGaurd);
+        scene.players[3].isidle = true;
+        scene.players[0].isidle = true;
+        EnemyAI slime = scene.Spawn("Slime", (Vector2)scene.players[3].transform.position + new Vector2(150, 0));
+        Engine.Run(3f, () => slime.target != null);
+        Assert.Equal(scene.players[3].gameObject, slime.target);
+        Assert.Equal(1, scene.players[3].CurrentGaurd);
+        EnemyAI second = scene.Spawn("Slime", (Vector2)scene.players[3].transform.position + new Vector2(150, 10));
+        Engine.Run(3f, () => second.target != null);
+        Assert.NotEqual(scene.players[3].gameObject, second.target);
+    }
 }

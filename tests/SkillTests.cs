@@ -103,7 +103,7 @@ public class SkillTests
         EnemyAI target = Monster(900);
         EnemyAI far = Monster(1500);
         Cast(201, 2, target.gameObject);
-        Assert.Equal(20, target.enemyMoveSpeed + 20);
+        Assert.True(target.isSlow);
         Engine.Run(2f);
         Assert.Equal(100000 - 5 * 20, target.enemyCurrentHealth);
         Assert.Equal(100000, far.enemyCurrentHealth);
