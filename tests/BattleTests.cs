@@ -87,26 +87,24 @@ public class BattleTests
         Assert.Equal(new float[] { 40, 40, 40, 40, 52 }, hits.hits.Take(5).Select(h => h[0]));
         Assert.Equal(15, scene.players[0].playerCurrentMana);
 
-        GameScene holy = GameScene.Build();
-        for (int i = 1; i < 6; i++) holy.players[i].gameObject.SetActive(false);
-        holy.skills[0].holyweaponLv = 2;
-        EnemyAI golem = holy.Spawn("Golem", new Vector2(520, 0));
-        golem.enemyMoveSpeed = 0;
-        HitRecorder holyHits = golem.gameObject.AddComponent<HitRecorder>();
-        holy.StartBattle();
-        Engine.Run(8f);
+        HitRecorder holyHits = HitsOfHeroOne(skills => skills.holyweaponLv = 2, 8f);
         Assert.Equal(new float[] { 9, 10, 90, 5 }, holyHits.hits[3]);
         Assert.Equal(40, holyHits.hits[2][0]);
+        Assert.True(HitsOfHeroOne(skills => skills.doubleattackLv = 20, 4f).hits.Count >= 4);
+    }
 
-        GameScene twice = GameScene.Build();
-        for (int i = 1; i < 6; i++) twice.players[i].gameObject.SetActive(false);
-        twice.skills[0].doubleattackLv = 20;
-        EnemyAI other = twice.Spawn("Golem", new Vector2(520, 0));
-        other.enemyMoveSpeed = 0;
-        HitRecorder doubleHits = other.gameObject.AddComponent<HitRecorder>();
-        twice.StartBattle();
-        Engine.Run(4f);
-        Assert.True(doubleHits.hits.Count >= 4);
+    /// <summary>Hero 1 alone, with a passive set, fights a still golem for that long in a fresh scene.</summary>
+    private static HitRecorder HitsOfHeroOne(System.Action<PlayerSkill> passive, float seconds)
+    {
+        GameScene fresh = GameScene.Build();
+        for (int i = 1; i < 6; i++) fresh.players[i].gameObject.SetActive(false);
+        passive(fresh.skills[0]);
+        EnemyAI golem = fresh.Spawn("Golem", new Vector2(520, 0));
+        golem.enemyMoveSpeed = 0;
+        HitRecorder hits = golem.gameObject.AddComponent<HitRecorder>();
+        fresh.StartBattle();
+        Engine.Run(seconds);
+        return hits;
     }
 
     [Fact]

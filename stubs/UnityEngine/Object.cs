@@ -115,8 +115,10 @@ namespace UnityEngine
             return default(T);
         }
 
+        /// <summary>Calls the method on every component; inactive objects get no messages.</summary>
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
+            if (!activeInHierarchy) return;
             bool received = false;
             foreach (Component c in components.ToArray())
             {
