@@ -122,6 +122,7 @@ public class SkillTests
         EnemyAI stunned = Monster(900);
         Cast(1, 10, stunned.gameObject);
         Assert.True(stunned.isidle);
+        Assert.Contains(scene.sound.bashSound, scene.sound.asource.played);
         EnemyAI pushed = Monster(900, 450);
         float x = pushed.transform.position.x;
         Cast(2, 2, pushed.gameObject);
@@ -216,6 +217,7 @@ public class SkillTests
         ally.playerCurrentMana = 0;
         Cast(81, 2, ally.gameObject);
         Assert.Equal(10 + 75, ally.playerCurrentHealth);
+        Assert.Equal(scene.sound.healSound, scene.sound.asource.played.Last());
         Cast(301, 2, ally.gameObject);
         Assert.Equal(85 + 135, ally.playerCurrentHealth);
         scene.allSkill.CheckSkillNo(261, 5, 100, 100, 200, 0, 0, ally.gameObject, caster.gameObject, 1);
