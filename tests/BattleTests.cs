@@ -511,4 +511,19 @@ public class BattleTests
         Engine.Run(3f, () => second.target != null);
         Assert.NotEqual(scene.players[3].gameObject, second.target);
     }
+
+    [Fact]
+    public void AMissStartsEfficientBattleOnlyForAHeroWithItsOwnLevel()
+    {
+        Only(1, 2);
+        scene.skills[1].efficentBattleLv = 3;
+        scene.StartBattle();
+        foreach (PlayerAI hero in new[] { scene.players[0], scene.players[1] })
+        {
+            hero.playerFleeRate = 500;
+            hero.SendMessage("PlayerGetHit", new float[] { 100, 0, 0, 0 });
+        }
+        Assert.False(scene.players[0].isEfficientBattle);
+        Assert.True(scene.players[1].isEfficientBattle);
+    }
 }
