@@ -178,11 +178,11 @@ public class GameScene
             skills[i] = (PlayerSkill)new GameObject(skillTypes[i].Name).AddComponent(skillTypes[i]);
             for (int slot = 0; slot < 2; slot++)
             {
-                int[] saved = loadouts[i, slot];
-                foreach (string field in new[] { "No", "Lv", "CoolTime", "ManaCost" })
+                string[] fields = { "No", "Lv", "CoolTime", "ManaCost" };
+                for (int k = 0; k < fields.Length; k++)
                 {
-                    FieldInfo f = typeof(PlayerSkill).GetField("slot" + Number(slot) + "Skill" + field);
-                    f.SetValue(skills[i], f.FieldType == typeof(int) ? (object)saved[Array.IndexOf(new[] { "No", "Lv", "CoolTime", "ManaCost" }, field)] : (float)saved[Array.IndexOf(new[] { "No", "Lv", "CoolTime", "ManaCost" }, field)]);
+                    FieldInfo f = typeof(PlayerSkill).GetField("slot" + Number(slot) + "Skill" + fields[k]);
+                    f.SetValue(skills[i], Convert.ChangeType(loadouts[i, slot][k], f.FieldType));
                 }
             }
             typeof(CharSelectManager).GetField("player" + Number(i) + "AllocatedSlotNo").SetValue(charSelect, i + 1);
