@@ -406,7 +406,9 @@ public class AllSkill : MonoBehaviour
         List<GameObject> found = new List<GameObject>();
         foreach (Collider2D col in Physics2D.OverlapCircleAll(center, radius))
         {
-            if (IsFoe(col.gameObject, caster) && !found.Contains(col.gameObject))
+            // 성은 성벽 콜라이더가 여럿이어도 한 번만 맞는다
+            bool castleAgain = col.GetComponent<Castle>() != null && found.Exists(g => g.GetComponent<Castle>() != null);
+            if (IsFoe(col.gameObject, caster) && !found.Contains(col.gameObject) && !castleAgain)
             {
                 found.Add(col.gameObject);
             }

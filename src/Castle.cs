@@ -15,7 +15,7 @@ public class Castle : MonoBehaviour
         {
             if (instance == null)
             {
-                instance = FindObjectOfType<Castle>();
+                instance = System.Array.Find(FindObjectsOfType<Castle>(), castle => castle.castleTotalHp > 0);
             }
 
             return instance;
@@ -25,7 +25,10 @@ public class Castle : MonoBehaviour
     void Start()
     {
         castleCurrentHp = castleTotalHp;
-        UIManager.Instance.CastleHpBar(castleCurrentHp, castleTotalHp);
+        if (castleTotalHp > 0)
+        {
+            UIManager.Instance.CastleHpBar(castleCurrentHp, castleTotalHp);
+        }
     }
 
     void PlayerGetHit(float[] enemyAttackStats)

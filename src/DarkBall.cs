@@ -111,6 +111,7 @@ public class DarkBall : MonoBehaviour
 					// info is shared, and info[0] is rewritten for each enemy. SendMessage runs
 					// the handler before the next overwrite.
 					col.SendMessage("EnemyGetHit", info, SendMessageOptions.DontRequireReceiver);
+					Burn(col);
 
 				}
 			}
@@ -124,6 +125,7 @@ public class DarkBall : MonoBehaviour
 				if(col.tag == "Player")
 				{
 					col.SendMessage("PlayerGetHit", info, SendMessageOptions.DontRequireReceiver);
+					Burn(col);
 
 				}
 			}
@@ -131,5 +133,15 @@ public class DarkBall : MonoBehaviour
 
 		yield return new WaitForSeconds(0.2f);
 		Destroy(gameObject);
+	}
+
+	// 5% x 스킬레벨의 확률로 3초간 초당 마법공격력의 2.5% x 스킬레벨의 화상 (파이어 볼트와 같이)
+	void Burn(Collider2D col)
+	{
+		if(Random.Range(1, 100) < 5 * skillLevel)
+		{
+			float[] dot = {Mathf.Floor(playerMagicDamage * 0.025f * skillLevel), 1};
+			col.SendMessage("DotDamage", dot, SendMessageOptions.DontRequireReceiver);
+		}
 	}
 }

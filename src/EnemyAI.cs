@@ -244,7 +244,7 @@ public class EnemyAI : MonoBehaviour
                             // again and must not decrement CurrentGaurd a second time.
                             if (!isRetarget)
                             {
-                                if (target.tag != "Castle")
+                                if (target.tag != "Castle" && enemyAttackRange < 300)
                                 {
                                     // CurrentGaurd counts the enemies engaged with this defender.
                                     // It is clamped at zero so that repeated releases can never
@@ -395,8 +395,7 @@ public class EnemyAI : MonoBehaviour
                 }
             }
 
-            // Mid-range enemies take a defender without claiming a guard slot, so nothing is
-            // released for them later.
+            // Mid-range enemies take a defender without claiming a guard slot.
             if(nearestPlayer.tag != "Castle" && nearestPlayer != null && Vector2.Distance(transform.position, nearestPlayer.transform.position) <= (enemyAttackRange + 50))
             {
                 target = nearestPlayer;
@@ -573,7 +572,7 @@ public class EnemyAI : MonoBehaviour
     {
         if((other.gameObject.tag == "Castle") && (enemyMoveSpeed < 150))
         {
-            if(target != null && target.tag != "Castle")
+            if(target != null && target.tag != "Castle" && enemyAttackRange < 300)
             {
                 target.GetComponent<PlayerAI>().CurrentGaurd--;
                 if (target.GetComponent<PlayerAI>().CurrentGaurd < 0)

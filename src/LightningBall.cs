@@ -112,10 +112,10 @@ public class LightningBall : MonoBehaviour
                     target1.SendMessage("EnemyGetHit", arrShootingHero, SendMessageOptions.DontRequireReceiver);
 
                     // Integer Random.Range excludes its max, so the roll is 1..99. The stun is
-                    // rolled once per enemy hit and always goes to the original target.
+                    // rolled once per enemy hit.
                     if (Random.Range(1, 100) < 5 * skillLevel)
                     {
-                        target.SendMessage("Stun", 2.0f, SendMessageOptions.DontRequireReceiver);
+                        target1.SendMessage("Stun", 2.0f, SendMessageOptions.DontRequireReceiver);
                     }
                 }
             }
@@ -136,7 +136,7 @@ public class LightningBall : MonoBehaviour
 
                     if (Random.Range(1, 100) < 5 * skillLevel)
                     {
-                        target.SendMessage("Stun", 2.0f, SendMessageOptions.DontRequireReceiver);
+                        target1.SendMessage("Stun", 2.0f, SendMessageOptions.DontRequireReceiver);
                     }
                 }
             }

@@ -91,7 +91,7 @@ public class MagicArrow : MonoBehaviour
 							    // so level 3 gives 22.5, which becomes 22.
 							    if(Random.Range(1, 100) < (int)(7.5f * skillLevel))
 							    {
-								   	float[] dot = {dotdamage, 3};
+								   	float[] dot = {dotdamage, 1};
 							    	target.SendMessage("DotDamage", dot, SendMessageOptions.DontRequireReceiver);
 							    }
 							break;
@@ -146,7 +146,7 @@ public class MagicArrow : MonoBehaviour
 								case 1: // 화염 속성이면
 								    if(Random.Range(1, 100) < (int)(7.5f * skillLevel))
 								    {
-									   	float[] dot = {dotdamage, 3};
+									   	float[] dot = {dotdamage, 1};
 								    	target.SendMessage("DotDamage", dot, SendMessageOptions.DontRequireReceiver);
 								    }
 								break;
@@ -187,7 +187,7 @@ public class MagicArrow : MonoBehaviour
 								case 1: // 화염 속성이면
 								    if(Random.Range(1, 100) < (int)(7.5f * skillLevel))
 								    {
-									   	float[] dot = {dotdamage, 3};
+									   	float[] dot = {dotdamage, 1};
 								    	target.SendMessage("DotDamage", dot, SendMessageOptions.DontRequireReceiver);
 								    }
 								break;

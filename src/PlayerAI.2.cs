@@ -236,8 +236,6 @@ public partial class PlayerAI : MonoBehaviour
         }
 
             orderMoving = true;
-        // Cleared here and set only after arrival; a break on leaving battle leaves it false, so
-        // WaitOrderMove keeps waiting.
         movingDone = false;
         Vector2 fixedpos = new Vector2(pos.x, pos.y);
 
@@ -247,7 +245,7 @@ public partial class PlayerAI : MonoBehaviour
         // covers the remaining gap.
         while (Vector2.Distance(transform.position, fixedpos) != 0 && isidle == false && orderMoving)
         {
-            if (isBattle == false) { orderMoving = false; yield break; }
+            if (isBattle == false) { orderMoving = false; movingDone = true; yield break; }
 
             yield return new WaitForSeconds(0.01f);
             // Time.deltaTime is the last frame's time, not the 0.01 s wait, so actual speed varies
@@ -285,7 +283,7 @@ public partial class PlayerAI : MonoBehaviour
 
                 barCanvas.transform.localScale = theScale2;
             }
-            if (isBattle == false) { orderMoving = false; yield break; }
+            if (isBattle == false) { orderMoving = false; movingDone = true; yield break; }
         }
         orderMoving = false;
         movingDone = true;

@@ -180,9 +180,9 @@ public partial class PlayerAI : MonoBehaviour
                     if (Random.Range(1, 100) < (doubleAttackLv * 5))
                     {
                         nearestEnemy.SendMessage("EnemyGetHit", playerAttackStats, SendMessageOptions.DontRequireReceiver);
-                        // nearestEnemy is not re-checked after this wait before the second send.
                         yield return new WaitForSeconds(0.3f);
-                        nearestEnemy.SendMessage("EnemyGetHit", playerAttackStats, SendMessageOptions.DontRequireReceiver);
+                        if (nearestEnemy != null)
+                            nearestEnemy.SendMessage("EnemyGetHit", playerAttackStats, SendMessageOptions.DontRequireReceiver);
                     }
                     else
 					{
@@ -209,7 +209,8 @@ public partial class PlayerAI : MonoBehaviour
                     playerAttackStats[0] = Mathf.Floor(((playerDamage + playerMagicDamage) / 10f) * holyWeaponLv);
                     playerAttackStats[3] = 5f;
 
-                    nearestEnemy.SendMessage("EnemyGetHit", playerAttackStats, SendMessageOptions.DontRequireReceiver);
+                    if (nearestEnemy != null)
+                        nearestEnemy.SendMessage("EnemyGetHit", playerAttackStats, SendMessageOptions.DontRequireReceiver);
                     holyWeaponStack = 0;
                 }
 

@@ -450,8 +450,7 @@ public partial class PlayerAI : MonoBehaviour {
         isDefending = true;
         float OriginalDamage = playerDamage;
         float OriginalEquipDef = playerEquipDef;
-        // Damage is divided by level and then by 100, so higher levels take away less damage.
-        playerDamage -= Mathf.Floor(playerDamage / skillLv / 100f);
+        playerDamage -= Mathf.Floor(playerDamage * skillLv / 100f);
         playerEquipDef += skillLv;                                  // 방어력 1 증가
         yield return new WaitForSeconds(20f);
         playerDamage = OriginalDamage;

@@ -90,8 +90,14 @@ public class PotionManager : MonoBehaviour
         InventoryManager.Instance.Clicked.GetComponent<Slot>().RemoveItem();
         foreach (GameObject player in GameObject.FindGameObjectsWithTag("Player"))
         {
-            player.SendMessage("GetHealed", (float)potion.Health, SendMessageOptions.DontRequireReceiver);
-            player.SendMessage("GetManaHealed", (float)potion.Mana, SendMessageOptions.DontRequireReceiver);
+            if (potion.Health > 0)
+            {
+                player.SendMessage("GetHealed", (float)potion.Health, SendMessageOptions.DontRequireReceiver);
+            }
+            if (potion.Mana > 0)
+            {
+                player.SendMessage("GetManaHealed", (float)potion.Mana, SendMessageOptions.DontRequireReceiver);
+            }
         }
     }
 }

@@ -93,6 +93,24 @@ public class BattleTests
         Assert.True(HitsOfHeroOne(skills => skills.doubleattackLv = 20, 4f).hits.Count >= 4);
     }
 
+    [Fact]
+    public void ADoubleAttackWhoseTargetIsGoneInTheWaitLeavesTheHeroFighting()
+    {
+        Only(1);
+        scene.skills[0].doubleattackLv = 20;
+        EnemyAI first = Still("Golem", 520, 250);
+        EnemyAI second = Still("Golem", 560, 320);
+        HitRecorder firstHits = first.gameObject.AddComponent<HitRecorder>();
+        HitRecorder secondHits = second.gameObject.AddComponent<HitRecorder>();
+        scene.StartBattle();
+        Engine.Run(8f, () => firstHits.hits.Count > 0);
+        Object.Destroy(first.gameObject);
+        Engine.Run(6f);
+        Assert.Single(firstHits.hits);
+        Assert.NotEmpty(secondHits.hits);
+        Assert.Empty(Engine.exceptions);
+    }
+
     /// <summary>Hero 1 alone, with a passive set, fights a still golem for that long in a fresh scene.</summary>
     private static HitRecorder HitsOfHeroOne(System.Action<PlayerSkill> passive, float seconds)
     {
@@ -247,6 +265,7 @@ public class BattleTests
         Only();
         scene.Spawn("BombCat", new Vector2(700, 250));
         Engine.Run(15f, () => Engine.All<Bomb>().Length > 0);
+        Assert.Equal(1f, scene.ui.castleHpBar.fillAmount);
         Bomb bomb = Engine.All<Bomb>().Single();
         Assert.Empty(Engine.All<EnemyAI>());
         Engine.Run(5f);
@@ -411,6 +430,14 @@ public class BattleTests
         Assert.Contains(Engine.All<Transform>(), t => t.name == "MovingPoint(Clone)");
         Engine.Run(4f);
         Assert.Equal(new Vector2(300, 50), (Vector2)hero.transform.position);
+        hero.StartCoroutine(hero.WaitOrderMove(new Vector2(600, 50)));
+        Engine.Run(0.5f);
+        hero.isBattle = false;
+        Engine.Run(0.5f);
+        hero.isBattle = true;
+        hero.StartCoroutine(hero.WaitOrderMove(new Vector2(300, 50)));
+        Engine.Run(4f);
+        Assert.Equal(new Vector2(300, 50), (Vector2)hero.transform.position);
     }
 
     [Fact]
@@ -510,6 +537,15 @@ public class BattleTests
         EnemyAI second = scene.Spawn("Slime", (Vector2)scene.players[3].transform.position + new Vector2(150, 10));
         Engine.Run(3f, () => second.target != null);
         Assert.NotEqual(scene.players[3].gameObject, second.target);
+
+        EnemyAI spear = scene.Spawn("Spear", (Vector2)scene.players[0].transform.position + new Vector2(300, 0));
+        Engine.Run(3f, () => spear.target != null);
+        Assert.Equal(scene.players[0].gameObject, spear.target);
+        scene.players[0].CurrentGaurd = 1;
+        scene.players[0].transform.position += new Vector3(-900, 0);
+        Engine.Run(1f, () => spear.target != scene.players[0].gameObject);
+        Assert.NotEqual(scene.players[0].gameObject, spear.target);
+        Assert.Equal(1, scene.players[0].CurrentGaurd);
     }
 
     [Fact]

@@ -247,11 +247,15 @@ public class LobbyInventoryTests
     [Fact]
     public void InBattleASlotClickDrinksItsPotionAndOtherItemsDoNothing()
     {
-        scene.ui.GetItem(0, 24);
+        scene.ui.GetItem(0, 12);
         scene.ui.GetItem(3, 0);
         scene.ui.BattleUI.SetActive(true);
+        scene.players[1].PlayerStatSetup();
+        scene.players[1].playerCurrentHealth = 10;
         scene.usable.MoveItem(UsableSlot(0).gameObject);
         Assert.True(UsableSlot(0).isEmpty);
+        Assert.Equal(110, scene.players[1].playerCurrentHealth);
+        Assert.DoesNotContain(Engine.All<CombatText>(), t => t.GetComponent<Text>().text == "0");
         scene.ect.MoveItem(scene.ect.allSlots[0]);
         Assert.Single(scene.ect.allSlots[0].GetComponent<Slot>().Items);
     }

@@ -153,6 +153,36 @@ public class SkillTests
     }
 
     [Fact]
+    public void FireBurnsByFireResistAndLightningStunsEachMonsterItHits()
+    {
+        EnemyAI bolted = Monster(900);
+        bolted.enemyFireResist = 50;
+        Cast(101, 14, bolted.gameObject);
+        Engine.Run(4f);
+        Assert.Equal(100000 - 95 - 3 * 8, bolted.enemyCurrentHealth);
+
+        EnemyAI target = Monster(1300);
+        EnemyAI beside = Monster(1360, 330);
+        Cast(102, 20, target.gameObject);
+        Engine.Run(5f);
+        Assert.Equal(100000 - 225 - 3 * 25, beside.enemyCurrentHealth);
+
+        EnemyAI first = Monster(1700);
+        EnemyAI second = Monster(1760, 330);
+        Cast(106, 20, first.gameObject);
+        Engine.Run(2f);
+        Assert.True(first.isidle && second.isidle);
+    }
+
+    [Fact]
+    public void AMonstersAreaSkillHitsTheCastleOnce()
+    {
+        EnemyAI meteor = Monster(600);
+        scene.allSkill.CheckSkillNo(321, 2, 0, 50, 200, 0, 0, scene.castleColliders[1].gameObject, meteor.gameObject, 1);
+        Assert.Equal(scene.castle.castleTotalHp - 95, scene.castle.castleCurrentHp);
+    }
+
+    [Fact]
     public void BuffsRaiseTheHerosNumbersAndRestoreThemAfterwards()
     {
         float damage = caster.playerDamage, flee = caster.playerFleeRate, def = caster.playerEquipDef;
@@ -169,8 +199,10 @@ public class SkillTests
         Assert.Equal(flee, caster.playerFleeRate);
         Cast(142, 5, null);
         Assert.Equal(def + 5, caster.playerEquipDef);
+        Assert.Equal(damage - 2, caster.playerDamage);
         Engine.Run(20.1f);
         Assert.Equal(def, caster.playerEquipDef);
+        Assert.Equal(damage, caster.playerDamage);
 
         Cast(43, 4, null);
         Assert.True(caster.isSnipe);

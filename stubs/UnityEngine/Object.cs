@@ -53,6 +53,16 @@ namespace UnityEngine
             }
             return null;
         }
+
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            return Engine.Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).ToArray();
+        }
+    }
+
+    public class MissingReferenceException : Exception
+    {
+        public MissingReferenceException(string message) : base(message) { }
     }
 
     public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
@@ -115,9 +125,10 @@ namespace UnityEngine
             return default(T);
         }
 
-        /// <summary>Calls the method on every component; inactive objects get no messages.</summary>
+        /// <summary>Calls the method on every component; inactive objects get no messages, destroyed ones throw.</summary>
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
+            if (destroyed) throw new MissingReferenceException("The object of type 'GameObject' has been destroyed but you are still trying to access it.");
             if (!activeInHierarchy) return;
             bool received = false;
             foreach (Component c in components.ToArray())
