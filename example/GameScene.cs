@@ -144,7 +144,8 @@ public class GameScene
     /// <summary>The battle field: castle, its colliders, the six heroes, and the monster prefabs.</summary>
     private void BuildBattle()
     {
-        cameraRayCast = new GameObject("CameraRayCast").AddComponent<CameraRayCast>();
+        cameraRayCast = new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<CameraRayCast>();
+        cameraRayCast.gameObject.AddComponent<Camera>();
         allSkill = new GameObject("AllSkill").AddComponent<AllSkill>();
         allSkill.magicArrowPrefab = Projectile<MagicArrow>("MagicArrow");
         allSkill.lightningBallPrefab = Projectile<LightningBall>("LightningBall");
@@ -200,6 +201,7 @@ public class GameScene
         }
 
         bombPrefab = Projectile<Bomb>("Bomb");
+        bombPrefab.AddComponent<BoxCollider2D>().size = new Vector2(60, 60);
         spearPrefab = Projectile<Spear>("Spear");
         canonBallPrefab = Projectile<CanonBall>("CanonBall");
         mageAttackPrefab = Projectile<MageAttack>("MageAttack");

@@ -23,6 +23,16 @@ public class BattleTests
         return enemy;
     }
 
+    /// <summary>Presses the screen at that point of the field for one frame (the camera shows it one to one).</summary>
+    private static void Tap(Vector2 point, int times = 1)
+    {
+        for (int i = 0; i < times; i++)
+        {
+            Input.Tap(point);
+            Engine.Step();
+        }
+    }
+
     private static void SureHits(PlayerStat stat)
     {
         stat.hit = 200;
@@ -268,6 +278,7 @@ public class BattleTests
         Assert.Equal(1f, scene.ui.castleHpBar.fillAmount);
         Bomb bomb = Engine.All<Bomb>().Single();
         Assert.Empty(Engine.All<EnemyAI>());
+        Tap(bomb.transform.position, 4);
         Engine.Run(5f);
         Assert.True(scene.castle.castleCurrentHp < scene.castle.castleTotalHp);
         Assert.Equal(scene.castle.castleCurrentHp / scene.castle.castleTotalHp, scene.ui.castleHpBar.fillAmount);
@@ -276,7 +287,8 @@ public class BattleTests
         for (int i = 0; i < 6; i++) defused.players[i].gameObject.SetActive(false);
         defused.Spawn("BombCat", new Vector2(700, 250));
         Engine.Run(15f, () => Engine.All<Bomb>().Length > 0);
-        Engine.All<Bomb>().Single().touchCount = 5;
+        Tap(Engine.All<Bomb>().Single().transform.position, 5);
+        Assert.Empty(Engine.All<Bomb>());
         Engine.Run(5f);
         Assert.Equal(defused.castle.castleTotalHp, defused.castle.castleCurrentHp);
     }
@@ -421,12 +433,13 @@ public class BattleTests
         Only(1);
         PlayerAI hero = scene.players[0];
         Vector2 start = hero.transform.position;
-        hero.StartCoroutine(hero.WaitOrderMove(new Vector2(200, 0)));
+        Tap(start);
+        Assert.Equal(hero.gameObject, scene.cameraRayCast.clickedPlayer);
+        Tap(new Vector2(200, 0));
         Engine.Run(2f);
         Assert.Equal(start, (Vector2)hero.transform.position);
         scene.StartBattle();
-        hero.StartCoroutine(hero.WaitOrderMove(new Vector2(300, 50)));
-        Engine.Step();
+        Tap(new Vector2(300, 50));
         Assert.Contains(Engine.All<Transform>(), t => t.name == "MovingPoint(Clone)");
         Engine.Run(4f);
         Assert.Equal(new Vector2(300, 50), (Vector2)hero.transform.position);
@@ -508,7 +521,7 @@ public class BattleTests
         golem.enemyCurrentHealth = 100000;
         golem.enemyFleeRate = 0;
         HitRecorder hits = golem.gameObject.AddComponent<HitRecorder>();
-        scene.cameraRayCast.clickedPlayer = scene.players[0].gameObject;
+        Tap(scene.players[0].transform.position);
         scene.StartBattle();
         Engine.Run(10f);
         Assert.DoesNotContain(hits.hits, h => h[0] == 64);
@@ -518,6 +531,11 @@ public class BattleTests
         Engine.Run(1f);
         Assert.Contains(hits.hits, h => h[0] == 64);
         Assert.True(scene.players[0].playerCurrentMana < 60);
+        Tap(scene.players[0].transform.position);
+        Assert.Null(scene.cameraRayCast.clickedPlayer);
+        hits.hits.Clear();
+        Engine.Run(15f, () => hits.hits.Any(h => h[0] == 64));
+        Assert.Contains(hits.hits, h => h[0] == 64);
     }
 
     [Fact]

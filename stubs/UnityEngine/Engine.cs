@@ -34,7 +34,7 @@ namespace UnityEngine
                 foreach (Component c in go.components) c.destroyed = true;
             }
             objects.Clear(); coroutines.Clear(); exceptions.Clear(); invokes.Clear(); doomed.Clear(); touching.Clear();
-            running = false; frameCount = 0; time = 0;
+            running = false; frameCount = 0; time = 0; Input.pressedFrame = -1;
             Random.InitState(0);
         }
 

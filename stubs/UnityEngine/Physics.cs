@@ -42,6 +42,12 @@ namespace UnityEngine
         {
             return Live().Where(c => c.DistanceTo(point) <= radius).ToArray();
         }
+
+        /// <summary>The enabled colliders on active objects that hold the point.</summary>
+        public static Collider2D[] OverlapPointAll(Vector2 point)
+        {
+            return OverlapCircleAll(point, 0f);
+        }
     }
 
     public static class Gizmos
