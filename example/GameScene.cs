@@ -278,6 +278,8 @@ public class GameScene
         refine = Manager<RefineManager>("RefineManager");
         refine.refineItemSlot.AddComponent<Image>();
         forgeManager = Manager<ForgeManager>("ForgeManager");
+        forgeManager.needItemtype = "GENERICECT";
+        forgeManager.needQuality = "COMMON";
         town = Manager<TownUIManager>("TownUIManager");
         bgm = Manager<BGMManager>("BGMManager");
         bgm.bgmSource = bgm.gameObject.AddComponent<AudioSource>();
@@ -326,6 +328,8 @@ public class GameScene
         }
         this.ui.Inventories = new GameObject("Inventories");
         this.ui.Inventories.transform.parent = ui.transform;
+        inventoryManager.toolTip.transform.parent = this.ui.Inventories.transform;
+        inventoryManager.visualText.transform.parent = inventoryManager.toolTip.transform;
         usable = MakeInventory("UsableInventory", "UsableSlot", ItemType.GENERICUSABLE);
         weapons = MakeInventory("WeaponInventory", "WeaponSlot", ItemType.GENERICWEAPON);
         equipment = MakeInventory("EquipmentInventory", "EquipmentSlot", ItemType.GENERICEQUIPMENT);

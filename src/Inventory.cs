@@ -189,8 +189,8 @@ public class Inventory : MonoBehaviour
         }
 
 
-        // One button serves use, sell and refine: the forge window takes priority, then any shop,
-        // and otherwise it acts as the use button.
+        // One button serves use, sell, refine and create: the forge window takes priority, then any
+        // shop, then the second forge, and otherwise it acts as the use button.
         if (UIManager.Instance.forge.activeSelf) //강화창 열려있으면 강화버튼을 
         {
             InvenUseSellRefineBtnObject.GetComponent<Image>().sprite = InvenRefineBtnSelected;
@@ -233,6 +233,26 @@ public class Inventory : MonoBehaviour
             InventoryManager.Instance.IsSellingItem = true;
         }
 
+        else if (UIManager.Instance.forge2.activeSelf) //신규 공방 열려있으면 제작버튼을
+        {
+            InvenUseSellRefineBtnObject.GetComponent<Image>().sprite = InvenRefineBtnSelected;
+
+            //이동하고자 하는 아이템 원위치
+            if (InventoryManager.Instance.From != null)
+            {
+                InventoryManager.Instance.From.GetComponent<Image>().color = Color.white;
+                InventoryManager.Instance.From = null;
+            }
+            InventoryManager.Instance.To = null;
+
+            InventoryManager.Instance.IsMovingItem = false;
+            InventoryManager.Instance.IsShowingToolTip = false;
+            InventoryManager.Instance.IsUseItem = false;
+            InventoryManager.Instance.IsRefineItem = false;
+            InventoryManager.Instance.IsSellingItem = false;
+            InventoryManager.Instance.IsCreateItem = true;
+        }
+
         else  //강화창이 안열려있으면 사용버튼을
         {
             InvenUseSellRefineBtnObject.GetComponent<Image>().sprite = InvenUseBtnSelected; //버튼이미지를 선택되어있는 버튼이미지로 교체
@@ -264,6 +284,7 @@ public class Inventory : MonoBehaviour
 
         if (!tmp.isEmpty)
         {
+            tmp.CurrentItem.Item.Refine = tmp.Refine; // 강화수치는 슬롯에 있음
             InventoryManager.Instance.visualText.text = tmp.CurrentItem.GetTooltip();
             InventoryManager.Instance.toolTip.SetActive(true);
         }

@@ -159,16 +159,17 @@ public class LobbyInventoryTests
     {
         scene.ui.OnClickInventoryBtn();
         scene.ui.GetItem(1, 0);
-        Item sword = scene.inventoryManager.ItemContainer.Weapons[0];
-        sword.Refine = 3;
+        scene.weapons.allSlots[0].GetComponent<Slot>().Refine = 3;
         scene.weapons.InventryToolTipBtnClicked();
         scene.weapons.MoveItem(scene.weapons.allSlots[0]);
         string text = scene.inventoryManager.visualText.text;
         Assert.StartsWith("<color=white><size=20>+3검1</size></color><size=17>\n1등급 검\nGENERICWEAPON</size>", text);
         Assert.Contains("Damage +10", text);
-        Assert.Contains("Range +100", text);
+        Assert.EndsWith("Range +10</size>", text);
         Assert.DoesNotContain("Flee", text);
-        Assert.True(scene.inventoryManager.toolTip.activeSelf);
+        Assert.True(scene.inventoryManager.toolTip.activeInHierarchy);
+        scene.ui.OnClickInventoryCloseBtn();
+        Assert.False(scene.inventoryManager.toolTip.activeInHierarchy);
     }
 
     [Fact]
@@ -229,12 +230,10 @@ public class LobbyInventoryTests
     {
         scene.ui.GetItem(3, 0);
         scene.ui.GetItem(3, 2);
+        scene.ui.forge2.SetActive(true);
         scene.ui.OnClickInventoryBtn();
-        scene.usable.InventryToolTipBtnClicked();
-        scene.inventoryManager.IsShowingToolTip = false;
-        scene.inventoryManager.IsCreateItem = true;
-        scene.forgeManager.itemName = "강화석1";
-        scene.forgeManager.needItemtype = "GENERICECT";
+        scene.usable.InventryUseBtnClicked();
+        Assert.True(scene.inventoryManager.IsCreateItem);
         scene.forgeManager.needQuality = "ARTIFACT";
         scene.ect.MoveItem(scene.ect.allSlots[1]);
         Assert.False(scene.forgeManager.creationWindow.activeSelf);
@@ -395,6 +394,7 @@ public class LobbyInventoryTests
         scene.weapons.MoveItem(scene.panelWeaponSlots[1].gameObject);
         Assert.Equal(55f, scene.stats[1].damage);
         Assert.Equal(3, scene.stats[1].weaponType);
+        Assert.Equal(90f + 10f, scene.stats[1].attackRange);
         scene.equipment.MoveItem(scene.equipment.allSlots[0]);
         scene.equipment.MoveItem(scene.panelEquipmentSlots[1].gameObject);
         Assert.Equal(8f, scene.stats[1].equipDef);
