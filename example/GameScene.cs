@@ -56,6 +56,13 @@ public class GameScene
         { new[] { 101, 3, 5, 8 }, new[] { 106, 3, 9, 13 } },
     };
 
+    // The saved level of each slotted skill is that skill's own level.
+    private static readonly string[,] loadoutLevels =
+    {
+        { "bashLv", "vampLv" }, { "stealCoinLv", "bleedLv" }, { "doubleStrafingLv", "snipeLv" },
+        { "mammoniteLv", "overThrustLv" }, { "healLv", "holyLightLv" }, { "fireBoltLv", "chainLightningLv" },
+    };
+
     // The monster kinds: attack range, move speed, health, damage, magic damage, defence, attack interval.
     private static readonly (string name, float range, float speed, float health, float damage, float magic, float def, float interval)[] monsters =
     {
@@ -134,6 +141,24 @@ public class GameScene
                 else go.SetActive(false);
             }
         }
+        // 기본 직업 트리 아래 액티브와 패시브 페이지, 그 아래 전직 직업의 트리
+        string[] jobs = { "SwordMan", "Thief", "Archer", "Merchant", "Cleric", "Magician" };
+        string[] advanced = { "Knight", "Defender", "Assassin", "Rogue", "Ranger", "Minstrel", "Blacksmith", "Alchemist", "Priest", "Templer", "Wizard", "Enchanter" };
+        Func<string, Transform> tree = name => ((GameObject)typeof(SkillUIManager).GetField(name).GetValue(skillUI)).transform;
+        tree("POneSkillTree").parent = tree("SkillTreeHolder");
+        for (int i = 0; i < 6; i++)
+        {
+            tree("POne" + jobs[i] + "SkillTree").parent = tree("POneSkillTree");
+            foreach (string page in new[] { "Active", "Passive" })
+            {
+                Transform basePage = tree("POne" + jobs[i] + page + (i == 0 && page == "Passive" ? "SKillTree" : "SkillTree"));
+                basePage.parent = tree("POne" + jobs[i] + "SkillTree");
+                tree(advanced[2 * i] + page + "SkillTree").parent = basePage;
+                tree(advanced[2 * i + 1] + page + "SkillTree").parent = basePage;
+            }
+        }
+        skillUI.ActiveSkillTreeBtn.GetComponent<Image>().sprite = skillUI.nActiveBtn;
+        skillUI.PassiveSkillTreeBtn.GetComponent<Image>().sprite = skillUI.nPassiveBtn;
         foreach (int skillNo in new[] { 1, 2, 3, 4, 21, 22, 23, 24, 41, 42, 43, 61, 62, 81, 82, 83, 101, 102, 103, 104, 105, 106, 107, 108, 121, 122, 141, 142,
             161, 162, 181, 201, 221, 241, 242, 261, 262, 281, 282, 283, 301, 302, 303, 321, 322, 323, 324, 341, 342, 343, 344 })
         {
@@ -185,6 +210,7 @@ public class GameScene
                     FieldInfo f = typeof(PlayerSkill).GetField("slot" + Number(slot) + "Skill" + fields[k]);
                     f.SetValue(skills[i], Convert.ChangeType(loadouts[i, slot][k], f.FieldType));
                 }
+                typeof(PlayerSkill).GetField(loadoutLevels[i, slot]).SetValue(skills[i], loadouts[i, slot][1]);
             }
             typeof(CharSelectManager).GetField("player" + Number(i) + "AllocatedSlotNo").SetValue(charSelect, i + 1);
             GameObject hero = Tagged("Player" + (i + 1), "Player", new Vector2(440 + 40 * (i % 3), 250 + 50 * i), 60);

@@ -357,21 +357,21 @@ public partial class SkillUIManager : MonoBehaviour
 
             case "스태프 마스터리":
             // Staff mastery is the only entry whose number depends on the selected character. Job
-            // 6 gets 111 and job 5 gets 91. Any other job, or a playerNo outside 1 to 6, leaves
-            // CurrentSkillNo at whatever the previous tap set. The passive window below still
-            // opens in that case.
+            // 6 and its advanced jobs 21 and 22 get 111, job 5 and its advanced jobs 19 and 20 get
+            // 91. Any other job, or a playerNo outside 1 to 6, leaves CurrentSkillNo at whatever
+            // the previous tap set. The passive window below still opens in that case.
             switch(playerNo)
             {
                 // Each case reads its own per-slot stat singleton. Slot 1 reads PlayerStatOne,
                 // slot 2 reads PlayerStatTwo, and so on up to slot 6.
                 case 1:
-                if(PlayerStatOne.Instance.JobNo == 6)
+                if(PlayerStatOne.Instance.JobNo == 6 || PlayerStatOne.Instance.JobNo > 20)
                 {
-                    // Job 6 takes 111 and is tested first. A job of 6 never reaches the job 5
-                    // branch.
+                    // Job 6 (and 21, 22) takes 111 and is tested first, so they never reach the
+                    // job 5 branch.
                     CurrentSkillNo = 111;
                 }
-                else if(PlayerStatOne.Instance.JobNo == 5)
+                else if(PlayerStatOne.Instance.JobNo == 5 || PlayerStatOne.Instance.JobNo > 18)
                 {
                     // For job 5, staff mastery shares the number 91 with the fifth tree.
                     CurrentSkillNo = 91;
@@ -379,55 +379,55 @@ public partial class SkillUIManager : MonoBehaviour
                 break;
 
                 case 2:
-                if(PlayerStatTwo.Instance.JobNo == 6)
+                if(PlayerStatTwo.Instance.JobNo == 6 || PlayerStatTwo.Instance.JobNo > 20)
                 {
                     CurrentSkillNo = 111;
                 }
-                else if(PlayerStatTwo.Instance.JobNo == 5)
+                else if(PlayerStatTwo.Instance.JobNo == 5 || PlayerStatTwo.Instance.JobNo > 18)
                 {
                     CurrentSkillNo = 91;
                 }
                 break;
 
                 case 3:
-                if(PlayerStatThree.Instance.JobNo == 6)
+                if(PlayerStatThree.Instance.JobNo == 6 || PlayerStatThree.Instance.JobNo > 20)
                 {
                     CurrentSkillNo = 111;
                 }
-                else if(PlayerStatThree.Instance.JobNo == 5)
+                else if(PlayerStatThree.Instance.JobNo == 5 || PlayerStatThree.Instance.JobNo > 18)
                 {
                     CurrentSkillNo = 91;
                 }
                 break;
 
                 case 4:
-                if(PlayerStatFour.Instance.JobNo == 6)
+                if(PlayerStatFour.Instance.JobNo == 6 || PlayerStatFour.Instance.JobNo > 20)
                 {
                     CurrentSkillNo = 111;
                 }
-                else if(PlayerStatFour.Instance.JobNo == 5)
+                else if(PlayerStatFour.Instance.JobNo == 5 || PlayerStatFour.Instance.JobNo > 18)
                 {
                     CurrentSkillNo = 91;
                 }
                 break;
 
                 case 5:
-                if(PlayerStatFive.Instance.JobNo == 6)
+                if(PlayerStatFive.Instance.JobNo == 6 || PlayerStatFive.Instance.JobNo > 20)
                 {
                     CurrentSkillNo = 111;
                 }
-                else if(PlayerStatFive.Instance.JobNo == 5)
+                else if(PlayerStatFive.Instance.JobNo == 5 || PlayerStatFive.Instance.JobNo > 18)
                 {
                     CurrentSkillNo = 91;
                 }
                 break;
 
                 case 6:
-                if(PlayerStatSix.Instance.JobNo == 6)
+                if(PlayerStatSix.Instance.JobNo == 6 || PlayerStatSix.Instance.JobNo > 20)
                 {
                     CurrentSkillNo = 111;
                 }
-                else if(PlayerStatSix.Instance.JobNo == 5)
+                else if(PlayerStatSix.Instance.JobNo == 5 || PlayerStatSix.Instance.JobNo > 18)
                 {
                     CurrentSkillNo = 91;
                 }

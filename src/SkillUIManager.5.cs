@@ -255,8 +255,8 @@ public partial class SkillUIManager : MonoBehaviour
 
         if (onOpen != 1)
         {
-            // 액티브 스킬창이 열려있을때만 장착
-            if (!SkillManageWindow.activeSelf || CurrentSkillNo == 0)
+            // 액티브 스킬창이 열려있을때 액티브 스킬만 장착 (각 20번 단위의 11번부터는 패시브)
+            if (!SkillManageWindow.activeSelf || CurrentSkillNo == 0 || CurrentSkillNo % 20 > 10)
             {
                 return;
             }

@@ -264,9 +264,6 @@ public partial class SkillUIManager : MonoBehaviour
 		// playerNo is assigned before any of the calls below. Anything those calls read from
 		// playerNo refers to the member being opened, not the previous one.
 		playerNo = playernumber;
-		// This runs before SkillTreeHolder and any job tree are enabled, so every open starts from
-		// the same call regardless of which member or job follows.
-		OnClickPassiveSkillTreeBtn();
 		// The holder and POneSkillTree are turned on for every playernumber, including values
 		// outside 1 to 6 that match no case below.
 		SkillTreeHolder.SetActive(true);
@@ -2286,6 +2283,7 @@ public partial class SkillUIManager : MonoBehaviour
 		// Runs after playerNo and CurrentJobNo hold the new member's values and while
 		// isOpenSkillTree is still 1. It runs even when playernumber matched no case, in which
 		// case CurrentJobNo still holds the previous member's job.
+		OnClickPassiveSkillTreeBtn();
 		OpenSkillTreeChangeCurrentSkillLv();
 		// Reset unconditionally at the end, so a later call sees 0 no matter which member or job
 		// was opened.

@@ -14,7 +14,6 @@ public class SkillTreeTests
     [Fact]
     public void OpeningAHerosTreeShowsItsJobLevelsPointsAndSavedSlots()
     {
-        scene.skills[0].bashLv = 3;
         scene.skills[0].guardingLv = 1;
         scene.skills[0].blockingLv = 7;
         scene.skills[0].skillPoint = 4;
@@ -24,6 +23,7 @@ public class SkillTreeTests
         Assert.False(scene.ui.charStatusHolder.activeSelf || scene.charSelect.CharacterSelectionUI.activeSelf);
         Assert.True(ui.SkillTreeHolder.activeSelf && ui.POneSkillTree.activeSelf && ui.POneSwordManSkillTree.activeSelf);
         Assert.True(ui.DefenderActiveSkillTree.activeSelf && ui.DefenderPassiveSkillTree.activeSelf);
+        Assert.True(ui.DefenderPassiveSkillTree.activeInHierarchy && !ui.DefenderActiveSkillTree.activeInHierarchy);
         Assert.False(ui.POneThiefSkillTree.activeSelf);
         Assert.Equal("디펜더", ui.JobText.text);
         Assert.Equal("4", ui.SkillPointText.text);
@@ -34,6 +34,9 @@ public class SkillTreeTests
         Assert.Equal(ui.emptyslotThree, Sprite(ui.SkillSlotThree));
         Assert.Equal(ui.sPassiveBtn, Sprite(ui.PassiveSkillTreeBtn));
         Assert.Equal(12, ui.CurrentJobNo);
+        ui.OnClickSkillBtn("배쉬");
+        ui.OnClickSKillOneSlotEquipBtn(0);
+        Assert.Equal(3, scene.skills[0].slotOneSkillLv);
     }
 
     [Fact]
@@ -50,7 +53,12 @@ public class SkillTreeTests
     [Fact]
     public void TabsSwitchBetweenTheActiveAndPassivePages()
     {
+        ui.PlayerSkillTreeOpen(1);
+        ui.OnClickActiveSkillTreeBtn();
+        ui.OnClickSkillTreeCloseBtn();
         ui.PlayerSkillTreeOpen(2);
+        Assert.True(ui.POneThiefPassiveSkillTree.activeInHierarchy && !ui.POneThiefActiveSkillTree.activeInHierarchy);
+        Assert.False(ui.POneSwordManActiveSkillTree.activeInHierarchy || ui.POneSwordManPassiveSKillTree.activeInHierarchy);
         ui.OnClickActiveSkillTreeBtn();
         Assert.Equal(ui.sActiveBtn, Sprite(ui.ActiveSkillTreeBtn));
         Assert.Equal(ui.nPassiveBtn, Sprite(ui.PassiveSkillTreeBtn));
@@ -59,6 +67,8 @@ public class SkillTreeTests
         Assert.Equal(ui.sPassiveBtn, Sprite(ui.PassiveSkillTreeBtn));
         Assert.True(ui.POneThiefPassiveSkillTree.activeSelf && !ui.POneThiefActiveSkillTree.activeSelf);
         Assert.Equal(scene.sound.skillPageSound, scene.sound.asource.played.Last());
+        ui.OnClickSkillTreeCloseBtn();
+        Assert.False(ui.POneThiefPassiveSkillTree.activeInHierarchy);
     }
 
     [Fact]
@@ -85,6 +95,11 @@ public class SkillTreeTests
         Assert.StartsWith("Increase damage", ui.PDescriptionText.text);
         ui.OnClickSkillBtn("없는 스킬");
         Assert.Equal(11, ui.CurrentSkillNo);
+
+        scene.stats[4].JobNo = 19;
+        ui.PlayerSkillTreeOpen(5);
+        ui.OnClickSkillBtn("스태프 마스터리");
+        Assert.Equal(91, ui.CurrentSkillNo);
     }
 
     [Fact]
@@ -132,9 +147,13 @@ public class SkillTreeTests
     }
 
     [Fact]
-    public void EquipDoesNothingWithoutAnOpenActiveSkillWindow()
+    public void EquipTakesOnlyAnActiveSkillFromAnOpenActiveSkillWindow()
     {
         ui.PlayerSkillTreeOpen(1);
+        ui.OnClickSkillBtn("한손검 마스터리");
+        ui.OnClickSKillThreeSlotEquipBtn(0);
+        Assert.Equal(0, scene.skills[0].slotThreeSkillNo);
+        ui.OnClickSkillBtn("넉 백");
         ui.OnClickSkillBtn("한손검 마스터리");
         ui.OnClickSKillThreeSlotEquipBtn(0);
         Assert.Equal(0, scene.skills[0].slotThreeSkillNo);
