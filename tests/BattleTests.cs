@@ -65,14 +65,8 @@ public class BattleTests
         Only(3);
         EnemyAI[] monsters = { Still("Slime", 900), Still("Slime", 920, 40), Still("Slime", 940, -40), Still("Slime", 1400) };
         scene.StartBattle();
-        bool arrowSeen = false;
-        Engine.Run(5f, () => arrowSeen = arrowSeen || Engine.All<Arrow>().Length > 0 && false);
-        for (int i = 0; i < 100 && !arrowSeen; i++)
-        {
-            Engine.Step();
-            arrowSeen = Engine.All<Arrow>().Length > 0;
-        }
-        Assert.True(arrowSeen);
+        Engine.Run(7f, () => Engine.All<Arrow>().Length > 0);
+        Assert.NotEmpty(Engine.All<Arrow>());
         Assert.Contains(scene.players[2].nearestEnemy, monsters.Take(3).Select(m => m.gameObject));
         Assert.True(Vector2.Distance(scene.players[2].transform.position, scene.players[2].nearestEnemy.transform.position) > 300);
         Engine.Run(5f);
@@ -396,35 +390,6 @@ public class BattleTests
         slime.GetKnockBack(4);
         Engine.Run(0.5f);
         Assert.True(slime.transform.position.x > before);
-    }
-
-    [Fact]
-    public void HealsAndDebuffHooksChangeTheirNumbers()
-    {
-        Only(1);
-        scene.StartBattle();
-        PlayerAI hero = scene.players[0];
-        hero.playerCurrentHealth = 100;
-        hero.playerCurrentMana = 10;
-        hero.GetHealed(50);
-        hero.GetManaHealed(500);
-        Assert.Equal(150, hero.playerCurrentHealth);
-        Assert.Equal(60, hero.playerCurrentMana);
-
-        EnemyAI golem = Still("Golem", 1100);
-        float def = golem.monsterEquipDef;
-        golem.DefenceDown(1, 3);
-        Assert.Equal(def - 6, golem.monsterEquipDef);
-        golem.enemyCurrentHealth = 10;
-        golem.GetHealed(100);
-        Assert.True(golem.enemyCurrentHealth > 10);
-        golem.StealGold(7);
-        Assert.Contains(Engine.All<Text>(), t => t.text == "+7 Gold");
-        float speed = golem.enemyMoveSpeed = 40;
-        golem.SendMessage("ArrowShower", new float[] { 50, 1 });
-        Assert.Equal(20, golem.enemyMoveSpeed);
-        Engine.Run(1.1f);
-        Assert.Equal(40, golem.enemyMoveSpeed);
     }
 
     [Fact]

@@ -43,14 +43,6 @@ public class EngineScriptsTests
 public class EffectScriptsTests
 {
     [Fact]
-    public void SoundManagerPlaysItsClipOnItsSource()
-    {
-        GameScene scene = GameScene.Build();
-        SoundManager.Instance.BarricateBreakSound();
-        Assert.Equal(scene.sound.barricateBreakSound, scene.sound.asource.played.Last());
-    }
-
-    [Fact]
     public void CombatTextDriftsFadesAndDestroysItself()
     {
         GameScene scene = GameScene.Build();

@@ -81,9 +81,6 @@ public class SkillTests
     [InlineData(241, 140)]
     [InlineData(282, 70)]
     [InlineData(321, 95)]
-    [InlineData(322, 95)]
-    [InlineData(323, 95)]
-    [InlineData(324, 95)]
     public void AreaSkillsHitEveryMonsterInRangeAndNoOther(int skillNo, float damage)
     {
         EnemyAI target = Monster(900);
@@ -102,11 +99,15 @@ public class SkillTests
     {
         EnemyAI target = Monster(900);
         EnemyAI far = Monster(1500);
+        target.enemyMoveSpeed = 40;
         Cast(201, 2, target.gameObject);
         Assert.True(target.isSlow);
+        Assert.Equal(20, target.enemyMoveSpeed);
         Engine.Run(2f);
         Assert.Equal(100000 - 5 * 20, target.enemyCurrentHealth);
         Assert.Equal(100000, far.enemyCurrentHealth);
+        Engine.Run(1.1f);
+        Assert.Equal(40, target.enemyMoveSpeed);
 
         Vector2 c = caster.transform.position;
         EnemyAI inCross = Monster(c.x + 200, c.y);

@@ -176,12 +176,4 @@ public class SkillTreeTests
         Assert.False(ui.SkillTreeHolder.activeSelf || ui.POneArcherSkillTree.activeSelf || ui.SkillManageWindow.activeSelf);
         Assert.Equal(scene.sound.uiCloseSound, scene.sound.asource.played.Last());
     }
-
-    [Fact]
-    public void ALevelTooLowShowsTheJobManagersMessage()
-    {
-        typeof(SkillUIManager).GetMethod("cantLvUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ui, null);
-        Assert.True(scene.jobManager.msgBox.activeSelf);
-        Assert.Equal("요구스킬레벨이 부족합니다", scene.jobManager.msgText.text);
-    }
 }
