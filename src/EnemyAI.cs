@@ -395,7 +395,8 @@ public class EnemyAI : MonoBehaviour
                 }
             }
 
-            // Mid-range enemies take a defender without claiming a guard slot.
+            // Mid-range enemies take a defender without claiming a guard slot, so nothing is
+            // released for them later.
             if(nearestPlayer.tag != "Castle" && nearestPlayer != null && Vector2.Distance(transform.position, nearestPlayer.transform.position) <= (enemyAttackRange + 50))
             {
                 target = nearestPlayer;
@@ -565,7 +566,7 @@ public class EnemyAI : MonoBehaviour
     }
 
     /// <summary>
-    /// On castle contact, a slow enemy first releases its guard slot on any defender target, then
+    /// On castle contact, a slow enemy first releases the guard slot it claimed on a defender, then
     /// picks a barricade or castle collider the same way UpdateTarget does.
     /// </summary>
     private void OnTriggerEnter2D(Collider2D other)
