@@ -77,8 +77,8 @@ public class PotionManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Drinks one unit of the clicked slot's potion in battle: every hero regains the potion's
-    /// health and mana. A name that is no potion does nothing.
+    /// Drinks one unit of the clicked slot's potion in battle: every hero regains what the potion
+    /// restores, health, mana or both. A name that is no potion does nothing.
     /// </summary>
     public void UseImprovedPotion(string itemName)
     {
