@@ -301,8 +301,7 @@ public class Inventory : MonoBehaviour
         // go straight to an empty slot.
         if (item.Item.MaxSize == 1) //아이템의 최대크기가 1일경우
         {
-            PlaceEmpty(item);
-            return true;
+            return PlaceEmpty(item);
         }
 
         foreach (GameObject slot in allSlots) //테그가 유져슬롯인 배열들 Find함
@@ -320,11 +319,10 @@ public class Inventory : MonoBehaviour
                 }
             }
         }
-        // This path places the item in a new slot but still returns false, so callers see false
-        // both when the item was placed and when nothing was free.
+        // With no stack to join, the item goes to a new slot; false means nothing was free.
         if (emptySlots > 0) //적재가능빈슬롯수가 0보다클때
         {
-            PlaceEmpty(item); //새로운슬롯칸에 이전 아이템새로초기화해서 옮김
+            return PlaceEmpty(item); //새로운슬롯칸에 이전 아이템새로초기화해서 옮김
         }
         return false;
 

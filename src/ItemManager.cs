@@ -92,11 +92,17 @@ public class ItemManager : MonoBehaviour
         // while it is read.
         readerSettings.DtdProcessing = DtdProcessing.Prohibit;
         readerSettings.XmlResolver = null;
-        ic = (ItemContainer)serializer.Deserialize(XmlReader.Create(stream, readerSettings));
+        try
+        {
+            ic = (ItemContainer)serializer.Deserialize(XmlReader.Create(stream, readerSettings));
 
 
-        serializer.Serialize(stream, ic);
-        stream.Close();
+            serializer.Serialize(stream, ic);
+        }
+        finally
+        {
+            stream.Close();
+        }
 
         // Category decides which list receives the item. An unlisted value adds nothing, but the
         // file is still rewritten below.

@@ -259,6 +259,13 @@ public class LobbyInventoryTests
         Assert.Single(scene.ect.allSlots[0].GetComponent<Slot>().Items);
     }
 
+    private static ItemScript Made(Item item)
+    {
+        ItemScript made = new GameObject("Made").AddComponent<ItemScript>();
+        made.Item = item;
+        return made;
+    }
+
     [Fact]
     public void GetItemStacksByNameUntilFullAndDropsWhatHasNoRoom()
     {
@@ -274,6 +281,8 @@ public class LobbyInventoryTests
         }
         Assert.Equal(0, scene.weapons.EmptySlots);
         Assert.All(scene.weapons.allSlots, s => Assert.Single(s.GetComponent<Slot>().Items));
+        Assert.False(scene.weapons.AddItem(Made(scene.inventoryManager.ItemContainer.Weapons[0])));
+        Assert.True(scene.usable.AddItem(Made(scene.inventoryManager.ItemContainer.Consumeables[6])));
         Assert.DoesNotContain(scene.sound.achieveSound, scene.sound.asource.played);
     }
 
