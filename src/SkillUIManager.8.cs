@@ -2075,14 +2075,12 @@ public partial class SkillUIManager : MonoBehaviour
                 {
                     case (int)LanguageType.KOREAN:
                         PassiveSkillName = "오토 스펠";
-                        // Case 99 has only Korean text. Under ENGLISH the fields keep their
-                        // previous values.
                         passiveBaseDescription = "치명타확률 스킬레벨만큼 증가. 치명타 확률로 스킬레벨x10%의 확률로 1번슬롯의 스킬 자동시전(스킬 시전확률은 100-스킬 마나소모량입니다).";
 
                         break;
-                    // No English text is set for this skill, so the name and description stay as
-                    // the last call left them.
                     case (int)LanguageType.ENGLISH:
+                        PassiveSkillName = "Auto Spell";
+                        passiveBaseDescription = "Increase critical rate by SkillLv. At critical rate, SkillLv x 10% chance to auto cast the skill in slot 1(Cast chance is 100 - skill's mana cost).";
                         break;
                     case (int)LanguageType.JAPANESE:
                         break;
@@ -2191,9 +2189,9 @@ public partial class SkillUIManager : MonoBehaviour
                         passiveBaseDescription = "치명타확률 스킬레벨만큼 증가. 치명타 발동시 스킬레벨x10%의 확률로 1번슬롯의 스킬 자동시전(스킬 시전확률은 100-스킬 마나소모량입니다).";
 
                         break;
-                    // As with case 99, English is empty here, so the previous skill's text stays
-                    // on screen.
                     case (int)LanguageType.ENGLISH:
+                        PassiveSkillName = "Auto Spell";
+                        passiveBaseDescription = "Increase critical rate by SkillLv. When critical, SkillLv x 10% chance to auto cast the skill in slot 1(Cast chance is 100 - skill's mana cost).";
                         break;
                     case (int)LanguageType.JAPANESE:
                         break;

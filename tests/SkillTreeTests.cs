@@ -95,6 +95,12 @@ public class SkillTreeTests
         Assert.StartsWith("Increase damage", ui.PDescriptionText.text);
         ui.OnClickSkillBtn("없는 스킬");
         Assert.Equal(11, ui.CurrentSkillNo);
+        ui.OnClickSkillBtn("C오토 스펠");
+        Assert.Equal("Auto Spell", ui.PSkillNameText.text);
+        Assert.StartsWith("Increase critical", ui.PDescriptionText.text);
+        ui.OnClickSkillBtn("한손검 마스터리");
+        ui.OnClickSkillBtn("M오토 스펠");
+        Assert.Equal("Auto Spell", ui.PSkillNameText.text);
 
         scene.stats[4].JobNo = 19;
         ui.PlayerSkillTreeOpen(5);
