@@ -71,7 +71,7 @@ public class Arrow : MonoBehaviour
                 // below 50 and still counts as a hit.
                 if (target.transform.position.x - this.gameObject.transform.position.x < 50)
                 { 
-                    if (target.transform.position.y - this.gameObject.transform.position.y < 50)
+                    if (Mathf.Abs(target.transform.position.y - this.gameObject.transform.position.y) < 50)
                     {
                         // The receiver is expected to read index 0 as damage, 1 as crit chance, 2
                         // as hit and 3 as element type.
@@ -87,7 +87,7 @@ public class Arrow : MonoBehaviour
             {
                 if (this.gameObject.transform.position.x - target.transform.position.x< 50)
                 {
-                    if (target.transform.position.y - this.gameObject.transform.position.y < 50)
+                    if (Mathf.Abs(target.transform.position.y - this.gameObject.transform.position.y) < 50)
                     {
                         float[] enemyAttack = { damage, cri, hit, eletype };
                         target.SendMessage("EnemyGetHit", enemyAttack, SendMessageOptions.DontRequireReceiver);

@@ -75,6 +75,7 @@ public class EnemyAI : MonoBehaviour
     public bool isidle;
     public bool isSlow;
     public float stunTimer;
+    int stunCount;
 
     public float SkillDelay;
 
@@ -601,7 +602,7 @@ public class EnemyAI : MonoBehaviour
                     target = GameObject.Find("BarricateTwo");
                     if (target == null)
                     {
-                        target = nearestPlayer;
+                        target = other.gameObject;
                     }
                 }
                 else
@@ -1112,6 +1113,14 @@ public class EnemyAI : MonoBehaviour
             SoundManager.Instance.AttackGetHitSound();
         }
 
+        CheckEnemyDeath();
+    }
+
+    /// <summary>
+    /// Death handling, run after a hit and after each bleed or burn tick.
+    /// </summary>
+    void CheckEnemyDeath()
+    {
         // isDie makes death handling run once, even if further hits arrive during the death delay.
         // Setting it also ends the state and skill-timer loops.
         if ((enemyCurrentHealth <= 0) && !isDie)
@@ -1225,15 +1234,16 @@ public class EnemyAI : MonoBehaviour
     /// <summary>
     /// Freezes the animation and sets isidle so CheckEnemyState forces idle. It lasts stunTime * (1
     /// - tenacity/100): 2s at tenacity 25 gives 1.5s. The loop also ends quietly if isidle is
-    /// cleared elsewhere.
+    /// cleared elsewhere, or when a newer stun takes over the timer.
     /// </summary>
     public IEnumerator Stun(float stunTime)
     {
+        int stun = ++stunCount;
         anim.timeScale = 0f;
         stunEff.SetActive(true);
         isidle = true;
         stunTimer = 0;
-        while (isidle)
+        while (isidle && stun == stunCount)
         {
             stunTimer += Time.deltaTime;
             if ((stunTime * (1 - (enemyTenacity / 100))) < stunTimer)
@@ -1386,6 +1396,7 @@ public class EnemyAI : MonoBehaviour
                 enemyCurrentHealth -= bleedDam;
                 CombatTextManager.Instance.CreateText(textPos, bleedDam.ToString(), Color.white, false);
             }
+            CheckEnemyDeath();
         }
         bleedEff.SetActive(false);
     }
@@ -1442,7 +1453,7 @@ public class EnemyAI : MonoBehaviour
                     break;
             }
 
-            if (Mathf.Floor(((dotStats[0] * Resist[(int)dotStats[1]] * (1 - (monsterEquipDef / 100)) - monsterVitDef)) * (1 - (enemyTenacity / 100))) > 1)
+            if (Mathf.Floor(((dotStats[0] * Resist[(int)dotStats[1]] * (1 - (monsterEquipDef / 100)) - monsterVitDef)) * (1 - (enemyTenacity / 100))) >= 1)
             {                
                 enemyCurrentHealth -= Mathf.Floor(((dotStats[0] * Resist[(int)dotStats[1]] * (1 - (monsterEquipDef / 100)) - monsterVitDef)) * (1 - (enemyTenacity / 100)));
                 CombatTextManager.Instance.CreateText(textPos, Mathf.Floor(((dotStats[0] * Resist[(int)dotStats[1]] * (1 - (monsterEquipDef / 100)) - monsterVitDef)) * (1 - (enemyTenacity / 100))).ToString(), Color.white, false);
@@ -1452,6 +1463,7 @@ public class EnemyAI : MonoBehaviour
                 enemyCurrentHealth -= 1;
                 CombatTextManager.Instance.CreateText(textPos, "1", Color.white, false);
             }
+            CheckEnemyDeath();
         }
         burningEff.SetActive(false);
     }

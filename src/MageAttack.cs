@@ -59,7 +59,7 @@ public class MageAttack : MonoBehaviour
 			{
 				if(target.transform.position.x - gameObject.transform.position.x < 50)
 				{
-					if(target.transform.position.y - gameObject.transform.position.y < 50)
+					if(Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
 					{
 						// Always sends PlayerGetHit, whatever the target's tag. This payload has
 						// five elements while MagicArrow sends four, so the PlayerGetHit handler
@@ -77,7 +77,7 @@ public class MageAttack : MonoBehaviour
 			{
 				if(gameObject.transform.position.x - target.transform.position.x < 50)
 				{
-					if(target.transform.position.y - gameObject.transform.position.y < 50)
+					if(Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
 					{
 						float[] info = {damage, cri, hit, eletype, 2};
 						target.SendMessage("PlayerGetHit", info, SendMessageOptions.DontRequireReceiver);

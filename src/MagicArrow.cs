@@ -76,13 +76,14 @@ public class MagicArrow : MonoBehaviour
 			{
 				if(target.transform.position.x - gameObject.transform.position.x < 50)
 				{
-					if(target.transform.position.y - gameObject.transform.position.y < 50)
+					if(Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
 					{
 						// Payload order is damage, critical rate (always 0 here), hit rate,
 						// element type.
 						float[] info = {damage, 0, hit, eletype};
-						target.SendMessage("EnemyGetHit", info, SendMessageOptions.DontRequireReceiver);
-						target.SendMessage("SkillGetHit");
+						target.SendMessage(isplayer == 1 ? "EnemyGetHit" : "PlayerGetHit", info, SendMessageOptions.DontRequireReceiver);
+						if(isplayer == 1)
+							target.SendMessage("SkillGetHit");
 						switch((int)eletype)
 						{
 							case 1: // 화염 속성이면
@@ -133,7 +134,7 @@ public class MagicArrow : MonoBehaviour
 			{
 				if(gameObject.transform.position.x - target.transform.position.x < 50)
 				{
-					if(target.transform.position.y - gameObject.transform.position.y < 50)
+					if(Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
 					{
 						// Enemy targets receive EnemyGetHit and any other target receives
 						// PlayerGetHit.

@@ -66,11 +66,11 @@ public class MonsterArrow : MonoBehaviour
             // enemy가 상하방향에서 살짝 오차 있어서 아래 조건은 hit 판.
             if (target != null && vect > 0)
             {
-                // Hits once the x gap in the travel direction drops below 50. The y test passes
-                // whenever the arrow is above the target or less than 50 below it.
+                // Hits once the x gap in the travel direction drops below 50 and the y gap either
+                // way is under 50.
                 if (target.transform.position.x - gameObject.transform.position.x < 50)
                 {
-                    if (target.transform.position.y - gameObject.transform.position.y < 50)
+                    if (Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
                     {
                         // Payload order is damage, cri, hit, eletype.
                         float[] playerAttackStats = new float[4];
@@ -89,7 +89,7 @@ public class MonsterArrow : MonoBehaviour
             {
                 if (gameObject.transform.position.x - target.transform.position.x < 50)
                 {
-                    if (target.transform.position.y - gameObject.transform.position.y < 50)
+                    if (Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
                     {
                         float[] playerAttackStats = new float[4];
                         playerAttackStats[0] = damage;

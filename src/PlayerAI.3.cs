@@ -228,7 +228,8 @@ public partial class PlayerAI : MonoBehaviour
                     SoundManager.Instance.MeleeAttackSound();
 
                 // 오토스펠 발동.
-                if ((cAutoSpellLv + mAutoSpellLv > 0) && Random.Range(1, 100) <= playerCriticalRate && Random.Range(1, 100) <= (cAutoSpellLv + mAutoSpellLv) * 10 && Random.Range(1, 100) <= 100 - slotOneSkillManaCost)
+                if ((cAutoSpellLv + mAutoSpellLv > 0) && Random.Range(1, 100) <= playerCriticalRate && Random.Range(1, 100) <= (cAutoSpellLv + mAutoSpellLv) * 10 && Random.Range(1, 100) <= 100 - slotOneSkillManaCost
+                    && playerCurrentMana > slotOneSkillManaCost)
                 {
                     // 보류 목록 : 홀리 라이트, 홀리 암, 다크 힐, 파이어 웨폰, 워터 웨폰, 윈드 웨폰, 어스 웨폰
                     if (slotOneSkillNo != 281 && slotOneSkillNo != 301 && slotOneSkillNo != 81

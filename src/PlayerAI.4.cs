@@ -356,6 +356,14 @@ public partial class PlayerAI : MonoBehaviour {
 
             playerHealthBar.fillAmount = playerCurrentHealth / playerTotalHealth;
         }
+        CheckPlayerDeath();
+    }
+
+    /// <summary>
+    /// Death handling, run after a hit and after each bleed or burn tick.
+    /// </summary>
+    void CheckPlayerDeath()
+    {
         if (playerCurrentHealth <= 0f)
         {
             // Stopping every coroutine first ends buffs mid-way, so the lines that restore their
@@ -432,29 +440,28 @@ public partial class PlayerAI : MonoBehaviour {
     public IEnumerator BuffBerserk(int skillLv)
     {
         isBerserk = true;
-        float OriginalDamage = playerDamage;
-        float OriginalEquipDef = playerEquipDef;
         // Each skill level adds a fortieth of the current damage, floored. Damage 200 at level 4
         // gains 20.
-        playerDamage += Mathf.Floor(playerDamage / 40f * skillLv); // 스킬레벨1당 2.5% 증가
-        playerEquipDef -= Mathf.Floor(playerEquipDef / 40f * skillLv); // 스킬레벨 1당 방어력 2.5% 감소
-        // The originals are saved before the change and put back after 20 seconds. Other buffs
-        // that change the same stat in between are overwritten when this one ends.
+        float DamageUp = Mathf.Floor(playerDamage / 40f * skillLv); // 스킬레벨1당 2.5% 증가
+        float EquipDefDown = Mathf.Floor(playerEquipDef / 40f * skillLv); // 스킬레벨 1당 방어력 2.5% 감소
+        playerDamage += DamageUp;
+        playerEquipDef -= EquipDefDown;
+        // Only this buff's own change is taken back after 20 seconds, so other buffs that change
+        // the same stat in between keep theirs.
         yield return new WaitForSeconds(20f);
-        playerDamage = OriginalDamage;
-        playerEquipDef = OriginalEquipDef;
+        playerDamage -= DamageUp;
+        playerEquipDef += EquipDefDown;
         isBerserk = false;
     }
     public IEnumerator BuffDefending(int skillLv)
     {
         isDefending = true;
-        float OriginalDamage = playerDamage;
-        float OriginalEquipDef = playerEquipDef;
-        playerDamage -= Mathf.Floor(playerDamage * skillLv / 100f);
+        float DamageDown = Mathf.Floor(playerDamage * skillLv / 100f);
+        playerDamage -= DamageDown;
         playerEquipDef += skillLv;                                  // 방어력 1 증가
         yield return new WaitForSeconds(20f);
-        playerDamage = OriginalDamage;
-        playerEquipDef = OriginalEquipDef;
+        playerDamage += DamageDown;
+        playerEquipDef -= skillLv;
         isDefending = false;
     }
     public IEnumerator WeaponEnchant(float skillLv, float elementType)
@@ -492,10 +499,10 @@ public partial class PlayerAI : MonoBehaviour {
     public IEnumerator BuffOverThrust(int skillLv)
     {
         isOverThrust = true;
-        float OriginalDamage = playerDamage;
-        playerDamage += Mathf.Floor(playerDamage / 40f * skillLv); // 스킬레벨1당 2.5% 증가
+        float DamageUp = Mathf.Floor(playerDamage / 40f * skillLv); // 스킬레벨1당 2.5% 증가
+        playerDamage += DamageUp;
         yield return new WaitForSeconds(20f);
-        playerDamage = OriginalDamage;
+        playerDamage -= DamageUp;
         isOverThrust = false;
 
 
@@ -503,11 +510,10 @@ public partial class PlayerAI : MonoBehaviour {
     public IEnumerator BuffIncreaseFlee(int skillLv)
     {
         isIncreaseFlee = true;
-        float OriginalFleeRate = playerFleeRate;
         playerFleeRate += skillLv * 2; //스킬 레벨 1당 회피율 2%상승
         Debug.Log(playerFleeRate);
         yield return new WaitForSeconds(20f);
-        playerFleeRate = OriginalFleeRate;
+        playerFleeRate -= skillLv * 2;
         isIncreaseFlee = false;
 
 
@@ -515,12 +521,11 @@ public partial class PlayerAI : MonoBehaviour {
     public IEnumerator BuffEfficientBattle(int skillLv)
     {
         isEfficientBattle = true;
-        float OriginalDamage = playerDamage;
         // This is a flat boost of 7 per level, not a percent, and it lasts only one second.
         playerDamage += skillLv * 7;
         Debug.Log(playerDamage);
         yield return new WaitForSeconds(1f);
-        playerDamage = OriginalDamage;
+        playerDamage -= skillLv * 7;
         Debug.Log(playerDamage);
         isEfficientBattle = false;
 
@@ -529,16 +534,15 @@ public partial class PlayerAI : MonoBehaviour {
     public IEnumerator BuffSnipe(int skillLv)
     {
         isSnipe = true;
-        float OriginalDamage = playerDamage;
-        float OriginalFleeRate = playerFleeRate;
-        playerDamage += Mathf.Floor(playerDamage / 40f * skillLv); // 스킬레벨1당 2.5% 증가
+        float DamageUp = Mathf.Floor(playerDamage / 40f * skillLv); // 스킬레벨1당 2.5% 증가
+        playerDamage += DamageUp;
         Debug.Log(playerDamage);
         // Snipe trades 1 flee per level for a 2.5% damage boost per level.
         playerFleeRate -= skillLv; //스킬 레벨 1당 회피율 1% 감소
         yield return new WaitForSeconds(20f);
-        playerDamage = OriginalDamage;
+        playerDamage -= DamageUp;
         Debug.Log(playerDamage);
-        playerFleeRate = OriginalFleeRate;
+        playerFleeRate += skillLv;
         isSnipe = false;
 
 
@@ -641,6 +645,7 @@ public partial class PlayerAI : MonoBehaviour {
                 playerCurrentHealth -= bleedDam;
                 CombatTextManager.Instance.CreateText(textPos, bleedDam.ToString(), Color.red);
             }
+            CheckPlayerDeath();
         }
         bleedEff.SetActive(false);
     }
@@ -659,9 +664,8 @@ public partial class PlayerAI : MonoBehaviour {
         {
             yield return new WaitForSeconds(1f);
             textPos = new Vector2(transform.position.x, transform.position.y - 110);
-            // Tenacity shrinks each burn tick after defence. A floored result of exactly 1 matches
-            // neither branch, so that tick deals nothing.
-            if (Mathf.Floor((dotStats[0] * Resist[(int)dotStats[1]] * (1f - playerEquipDef / 100f) - playerVitDef) * (1f - playerTenacity / 100f)) > 1)
+            // Tenacity shrinks each burn tick after defence.
+            if (Mathf.Floor((dotStats[0] * Resist[(int)dotStats[1]] * (1f - playerEquipDef / 100f) - playerVitDef) * (1f - playerTenacity / 100f)) >= 1)
             {
                 playerCurrentHealth -= Mathf.Floor((dotStats[0] * Resist[(int)dotStats[1]] * (1f - playerEquipDef / 100f) - playerVitDef) * (1f - playerTenacity / 100f));
                 CombatTextManager.Instance.CreateText(textPos, Mathf.Floor((dotStats[0] * Resist[(int)dotStats[1]] * (1f - playerEquipDef / 100f) - playerVitDef) * (1f - playerTenacity / 100f)).ToString(), Color.white);
@@ -672,18 +676,20 @@ public partial class PlayerAI : MonoBehaviour {
                 playerCurrentHealth -= 1;
                 CombatTextManager.Instance.CreateText(textPos, "1", Color.red);
             }
+            CheckPlayerDeath();
         }
         burningEff.SetActive(false);
     }
 
     public IEnumerator Stun(float stunTime)
     {
-        // A new stun resets the shared stunTimer, so overlapping stuns extend each other, not
-        // stack.
+        // A new stun resets the shared stunTimer and ends the loop of the one before, so
+        // overlapping stuns extend each other, not stack.
+        int stun = ++stunCount;
         isidle = true;
         stunTimer = 0f;
         stunEff.SetActive(true);
-        while (isidle)
+        while (isidle && stun == stunCount)
         {
             stunTimer += Time.deltaTime;
             // Tenacity shortens the stun. 1 second with 20 tenacity lasts 0.8 seconds.

@@ -106,6 +106,7 @@ public partial class PlayerAI : MonoBehaviour
     public float SkillMotionDelay = 1f;
     public float SkillDelay;
     public float stunTimer;
+    private int stunCount;                  // 마지막 스턴 번호
     public bool isSlow;
     public bool isBerserk;
     public bool isIncreaseFlee;
@@ -116,6 +117,7 @@ public partial class PlayerAI : MonoBehaviour
     public bool isEnchantWeapon;
     public bool isEfficientBattle;
     public Vector2 textPos;
+    private System.Collections.IEnumerator checkPlayerStateLoop, playerActionLoop, manaRegenLoop; // CharacterAIStart 가 돌리는 루프
 
     /// <summary>
     /// The run-time half of the set-up, which death leaves stale: buff flags, slow, stun, effects,
@@ -771,9 +773,9 @@ public partial class PlayerAI : MonoBehaviour
     /// </summary>
     public void CharacterAIStart()
     {
-        StartCoroutine(CheckPlayerState());
-        StartCoroutine(PlayerAction());
-        StartCoroutine(ManaRegenTimer());
+        StartCoroutine(checkPlayerStateLoop = CheckPlayerState());
+        StartCoroutine(playerActionLoop = PlayerAction());
+        StartCoroutine(manaRegenLoop = ManaRegenTimer());
 
         // A skill number of 0 marks an empty slot, so no timer starts for it.
         if (slotOneSkillNo != 0)
@@ -822,9 +824,9 @@ public partial class PlayerAI : MonoBehaviour
     /// </summary>
     public void CharacterAiStop()
     {
-        StopCoroutine(CheckPlayerState());
-        StopCoroutine(PlayerAction());
-        StopCoroutine(ManaRegenTimer());
+        StopCoroutine(checkPlayerStateLoop);
+        StopCoroutine(playerActionLoop);
+        StopCoroutine(manaRegenLoop);
     }
 
     #endregion

@@ -66,11 +66,11 @@ public class Spear : MonoBehaviour
             // enemy가 상하방향에서 살짝 오차 있어서 아래 조건은 hit 판.
             if (target != null && vect > 0)
             {
-                // Hits once the x gap in the travel direction is under 50. The y test passes
-                // whenever the spear is above the target or less than 50 below it.
+                // Hits once the x gap in the travel direction is under 50 and the y gap either way
+                // is under 50.
                 if (target.transform.position.x - gameObject.transform.position.x < 50)
                 {
-                    if (target.transform.position.y - gameObject.transform.position.y < 50)
+                    if (Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
                     {
                         // Payload order is damage, cri, hit, eletype, then a fixed 2.
                         float[] playerAttackStats = new float[5];
@@ -90,7 +90,7 @@ public class Spear : MonoBehaviour
             {
                 if (gameObject.transform.position.x - target.transform.position.x < 50)
                 {
-                    if (target.transform.position.y - gameObject.transform.position.y < 50)
+                    if (Mathf.Abs(target.transform.position.y - gameObject.transform.position.y) < 50)
                     {
                         float[] playerAttackStats = new float[5];
                         playerAttackStats[0] = damage;

@@ -349,6 +349,9 @@ public class BattleTests
         Assert.Equal(90, hero.playerCurrentMana);
         Assert.Equal(0, scene.potions.manaPotionOneCount);
         Assert.Equal(1, scene.potions.InBattleUsedManaPotionOneCount);
+        hero.CharacterAiStop();
+        Engine.Run(5.1f);
+        Assert.Equal(90, hero.playerCurrentMana);
     }
 
     [Fact]
@@ -390,6 +393,13 @@ public class BattleTests
         slime.GetKnockBack(4);
         Engine.Run(0.5f);
         Assert.True(slime.transform.position.x > before);
+        slime.enemyCurrentHealth = 1;
+        hero.playerCurrentHealth = 1;
+        slime.SendMessage("DotDamage", new float[] { 20, 0 });
+        hero.SendMessage("DotDamage", new float[] { 20, 0 });
+        Engine.Run(1.6f);
+        Assert.True(slime == null);
+        Assert.True(hero.isDie);
     }
 
     [Fact]

@@ -212,6 +212,13 @@ public class SkillTests
         Assert.Equal(damage + 4, caster.playerDamage);
         Engine.Run(20.1f);
         Assert.Equal(damage, caster.playerDamage);
+
+        Cast(4, 4, null);
+        Engine.Run(10f);
+        Cast(142, 5, null);
+        Engine.Run(20.1f);
+        Assert.Equal(damage, caster.playerDamage);
+        Assert.Equal(def, caster.playerEquipDef);
     }
 
     [Fact]
@@ -320,6 +327,13 @@ public class SkillTests
         caster.CharacterAIStart();
         caster.isidle = true;
         caster.playerFleeRate = 0;
+        EnemyAI mage = Monster(caster.transform.position.x - 300, caster.transform.position.y);
+        float health = caster.playerCurrentHealth;
+        scene.allSkill.CheckSkillNo(101, 1, 10, 50, 200, 0, 0, caster.gameObject, mage.gameObject, 0);
+        Engine.Run(1f);
+        Assert.True(caster.playerCurrentHealth < health);
+        Assert.Empty(Engine.exceptions);
+        Object.Destroy(mage.gameObject);
         EnemyAI slime = scene.Spawn("Slime", (Vector2)caster.transform.position + new Vector2(90, 0));
         slime.slotOneSkillNo = 1;
         slime.slotOneSkillLv = 10;
