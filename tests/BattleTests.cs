@@ -97,20 +97,23 @@ public class BattleTests
         Assert.True(HitsOfHeroOne(skills => skills.doubleattackLv = 20, 4f).hits.Count >= 4);
     }
 
-    [Fact]
-    public void ADoubleAttackWhoseTargetIsGoneInTheWaitLeavesTheHeroFighting()
+    [Theory]
+    [InlineData(20, 0, 1)]
+    [InlineData(0, 2, 3)]
+    public void AFollowUpWhoseTargetIsGoneInTheWaitLeavesTheHeroFighting(int doubleAttackLv, int holyWeaponLv, int hitsBefore)
     {
         Only(1);
-        scene.skills[0].doubleattackLv = 20;
+        scene.skills[0].doubleattackLv = doubleAttackLv;
+        scene.skills[0].holyweaponLv = holyWeaponLv;
         EnemyAI first = Still("Golem", 520, 250);
         EnemyAI second = Still("Golem", 560, 320);
         HitRecorder firstHits = first.gameObject.AddComponent<HitRecorder>();
         HitRecorder secondHits = second.gameObject.AddComponent<HitRecorder>();
         scene.StartBattle();
-        Engine.Run(8f, () => firstHits.hits.Count > 0);
+        Engine.Run(8f, () => firstHits.hits.Count >= hitsBefore);
         Object.Destroy(first.gameObject);
         Engine.Run(6f);
-        Assert.Single(firstHits.hits);
+        Assert.Equal(hitsBefore, firstHits.hits.Count);
         Assert.NotEmpty(secondHits.hits);
         Assert.Empty(Engine.exceptions);
     }
