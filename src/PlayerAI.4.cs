@@ -366,8 +366,8 @@ public partial class PlayerAI : MonoBehaviour {
     {
         if (playerCurrentHealth <= 0f)
         {
-            // Stopping every coroutine first ends buffs mid-way, so the lines that restore their
-            // original stats never run. Revive depends on PlayerStatSetup to rebuild those stats.
+            // Stopping every coroutine first ends buffs mid-way, so the lines that take back their
+            // changes never run. Revive depends on PlayerStatSetup to rebuild those stats.
             StopAllCoroutines();
             isDie = true;
             isBattle = false;
