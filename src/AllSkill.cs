@@ -4,7 +4,7 @@ using UnityEngine;
 
 /// <summary>
 /// The one dispatcher of every active skill, cast by the heroes' slots, the autospell passive and
-/// the monsters' skill slots. Each number does what its description (SkillUIManager.7) says; the
+/// the monsters' skill slots. Each number does what its description (SkillUIManager.ActiveDescriptions) says; the
 /// callers already spend the mana, reset the cool time, take the gold of 61 and 62, heal the caster
 /// of 3 and choose the target of the heals and potions.
 /// </summary>
