@@ -68,7 +68,7 @@ public class PlayerStat : MonoBehaviour
             default: return;
         }
         int language = LanguageManager.Instance.currentLanguage;
-        if (language == 1 || language == 2)
+        if (language == (int)LanguageType.KOREAN || language == (int)LanguageType.ENGLISH)
         {
             jobText.text = names[language - 1];
         }

@@ -293,15 +293,15 @@ public partial class SkillUIManager : MonoBehaviour
 				        // adding its text in all 18 job cases of all six member blocks.
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "검사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Swordman";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -309,15 +309,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneThiefSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "도적";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Thief";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -325,15 +325,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneArcherSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "궁수";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Archer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -341,15 +341,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMerchantSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "상인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Merchant";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -357,15 +357,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneClericSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "성직자";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Cleric";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -373,15 +373,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMagicianSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "마법사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Magician";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -399,15 +399,15 @@ public partial class SkillUIManager : MonoBehaviour
 						KnightPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "기사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Knight";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -417,15 +417,15 @@ public partial class SkillUIManager : MonoBehaviour
 						DefenderPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "디펜더";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Defender";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -435,15 +435,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AssassinPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "어쎄신";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Assassin";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -453,15 +453,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RoguePassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "로그";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Rogue";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -471,15 +471,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RangerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "레인저";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Ranger";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -489,15 +489,15 @@ public partial class SkillUIManager : MonoBehaviour
 						MinstrelPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "음유시인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Minstrel";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -507,15 +507,15 @@ public partial class SkillUIManager : MonoBehaviour
 						BlacksmithPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "블랙스미스";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "BlackSmith";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -525,15 +525,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AlchemistPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "알케미스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Alchemist";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -543,15 +543,15 @@ public partial class SkillUIManager : MonoBehaviour
 						PriestPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "프리스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Priest";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -561,15 +561,15 @@ public partial class SkillUIManager : MonoBehaviour
 						TemplerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "템플러";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Templer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -579,15 +579,15 @@ public partial class SkillUIManager : MonoBehaviour
 						WizardPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "위자드";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Wizard";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -597,15 +597,15 @@ public partial class SkillUIManager : MonoBehaviour
 						EnchanterPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "인첸터";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Enchanter";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -638,15 +638,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneSwordManSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "검사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Swordman";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -654,15 +654,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneThiefSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "도적";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Thief";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -670,15 +670,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneArcherSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "궁수";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Archer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -686,15 +686,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMerchantSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "상인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Merchant";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -702,15 +702,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneClericSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "성직자";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Cleric";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -718,15 +718,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMagicianSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "마법사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Magician";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -737,15 +737,15 @@ public partial class SkillUIManager : MonoBehaviour
 						KnightPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "기사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Knight";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -755,15 +755,15 @@ public partial class SkillUIManager : MonoBehaviour
 						DefenderPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "디펜더";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Defender";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -773,15 +773,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AssassinPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "어쎄신";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Assassin";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -791,15 +791,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RoguePassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "로그";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Rogue";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -809,15 +809,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RangerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "레인저";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Ranger";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -827,15 +827,15 @@ public partial class SkillUIManager : MonoBehaviour
 						MinstrelPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "음유시인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Minstrel";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -845,15 +845,15 @@ public partial class SkillUIManager : MonoBehaviour
 						BlacksmithPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "블랙스미스";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "BlackSmith";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -863,15 +863,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AlchemistPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "알케미스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Alchemist";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -881,15 +881,15 @@ public partial class SkillUIManager : MonoBehaviour
 						PriestPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "프리스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Priest";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -899,15 +899,15 @@ public partial class SkillUIManager : MonoBehaviour
 						TemplerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "템플러";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Templer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -917,15 +917,15 @@ public partial class SkillUIManager : MonoBehaviour
 						WizardPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "위자드";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Wizard";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -935,15 +935,15 @@ public partial class SkillUIManager : MonoBehaviour
 						EnchanterPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "인첸터";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Enchanter";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -971,15 +971,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneSwordManSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "검사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Swordman";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -987,15 +987,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneThiefSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "도적";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Thief";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1003,15 +1003,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneArcherSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "궁수";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Archer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1019,15 +1019,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMerchantSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "상인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Merchant";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1035,15 +1035,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneClericSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "성직자";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Cleric";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1051,15 +1051,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMagicianSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "마법사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Magician";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1070,15 +1070,15 @@ public partial class SkillUIManager : MonoBehaviour
 						KnightPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "기사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Knight";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1088,15 +1088,15 @@ public partial class SkillUIManager : MonoBehaviour
 						DefenderPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "디펜더";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Defender";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1106,15 +1106,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AssassinPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "어쎄신";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Assassin";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1124,15 +1124,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RoguePassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "로그";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Rogue";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1142,15 +1142,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RangerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "레인저";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Ranger";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1160,15 +1160,15 @@ public partial class SkillUIManager : MonoBehaviour
 						MinstrelPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "음유시인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Minstrel";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1178,15 +1178,15 @@ public partial class SkillUIManager : MonoBehaviour
 						BlacksmithPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "블랙스미스";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "BlackSmith";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1196,15 +1196,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AlchemistPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "알케미스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Alchemist";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1214,15 +1214,15 @@ public partial class SkillUIManager : MonoBehaviour
 						PriestPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "프리스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Priest";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1232,15 +1232,15 @@ public partial class SkillUIManager : MonoBehaviour
 						TemplerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "템플러";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Templer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1250,15 +1250,15 @@ public partial class SkillUIManager : MonoBehaviour
 						WizardPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "위자드";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Wizard";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1268,15 +1268,15 @@ public partial class SkillUIManager : MonoBehaviour
 						EnchanterPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "인첸터";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Enchanter";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1300,15 +1300,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneSwordManSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "검사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Swordman";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1316,15 +1316,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneThiefSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "도적";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Thief";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1332,15 +1332,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneArcherSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "궁수";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Archer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1348,15 +1348,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMerchantSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "상인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Merchant";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1364,15 +1364,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneClericSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "성직자";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Cleric";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1380,15 +1380,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMagicianSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "마법사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Magician";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1399,15 +1399,15 @@ public partial class SkillUIManager : MonoBehaviour
 						KnightPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "기사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Knight";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1417,15 +1417,15 @@ public partial class SkillUIManager : MonoBehaviour
 						DefenderPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "디펜더";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Defender";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1435,15 +1435,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AssassinPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "어쎄신";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Assassin";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1453,15 +1453,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RoguePassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "로그";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Rogue";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1471,15 +1471,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RangerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "레인저";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Ranger";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1489,15 +1489,15 @@ public partial class SkillUIManager : MonoBehaviour
 						MinstrelPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "음유시인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Minstrel";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1507,15 +1507,15 @@ public partial class SkillUIManager : MonoBehaviour
 						BlacksmithPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "블랙스미스";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "BlackSmith";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1525,15 +1525,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AlchemistPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "알케미스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Alchemist";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1543,15 +1543,15 @@ public partial class SkillUIManager : MonoBehaviour
 						PriestPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "프리스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Priest";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1561,15 +1561,15 @@ public partial class SkillUIManager : MonoBehaviour
 						TemplerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "템플러";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Templer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1579,15 +1579,15 @@ public partial class SkillUIManager : MonoBehaviour
 						WizardPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "위자드";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Wizard";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1597,15 +1597,15 @@ public partial class SkillUIManager : MonoBehaviour
 						EnchanterPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "인첸터";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Enchanter";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1629,15 +1629,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneSwordManSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "검사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Swordman";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1645,15 +1645,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneThiefSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "도적";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Thief";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1661,15 +1661,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneArcherSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "궁수";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Archer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1677,15 +1677,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMerchantSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "상인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Merchant";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1693,15 +1693,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneClericSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "성직자";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Cleric";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1709,15 +1709,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMagicianSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "마법사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Magician";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1728,15 +1728,15 @@ public partial class SkillUIManager : MonoBehaviour
 						KnightPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "기사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Knight";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1746,15 +1746,15 @@ public partial class SkillUIManager : MonoBehaviour
 						DefenderPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "디펜더";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Defender";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1764,15 +1764,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AssassinPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "어쎄신";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Assassin";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1782,15 +1782,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RoguePassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "로그";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Rogue";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1800,15 +1800,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RangerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "레인저";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Ranger";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1818,15 +1818,15 @@ public partial class SkillUIManager : MonoBehaviour
 						MinstrelPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "음유시인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Minstrel";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1836,15 +1836,15 @@ public partial class SkillUIManager : MonoBehaviour
 						BlacksmithPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "블랙스미스";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "BlackSmith";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1854,15 +1854,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AlchemistPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "알케미스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Alchemist";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1872,15 +1872,15 @@ public partial class SkillUIManager : MonoBehaviour
 						PriestPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "프리스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Priest";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1890,15 +1890,15 @@ public partial class SkillUIManager : MonoBehaviour
 						TemplerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "템플러";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Templer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1908,15 +1908,15 @@ public partial class SkillUIManager : MonoBehaviour
 						WizardPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "위자드";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Wizard";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1926,15 +1926,15 @@ public partial class SkillUIManager : MonoBehaviour
 						EnchanterPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "인첸터";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Enchanter";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1959,15 +1959,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneSwordManSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "검사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Swordman";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1975,15 +1975,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneThiefSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "도적";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Thief";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -1991,15 +1991,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneArcherSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "궁수";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Archer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2007,15 +2007,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMerchantSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "상인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Merchant";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2023,15 +2023,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneClericSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "성직자";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Cleric";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2039,15 +2039,15 @@ public partial class SkillUIManager : MonoBehaviour
 						POneMagicianSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "마법사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Magician";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2058,15 +2058,15 @@ public partial class SkillUIManager : MonoBehaviour
 						KnightPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "기사";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Knight";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2076,15 +2076,15 @@ public partial class SkillUIManager : MonoBehaviour
 						DefenderPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "디펜더";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Defender";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2094,15 +2094,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AssassinPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "어쎄신";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Assassin";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2112,15 +2112,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RoguePassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "로그";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Rogue";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2130,15 +2130,15 @@ public partial class SkillUIManager : MonoBehaviour
 						RangerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "레인저";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Ranger";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2148,15 +2148,15 @@ public partial class SkillUIManager : MonoBehaviour
 						MinstrelPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "음유시인";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Minstrel";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2166,15 +2166,15 @@ public partial class SkillUIManager : MonoBehaviour
 						BlacksmithPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "블랙스미스";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "BlackSmith";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2184,15 +2184,15 @@ public partial class SkillUIManager : MonoBehaviour
 						AlchemistPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "알케미스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Alchemist";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2202,15 +2202,15 @@ public partial class SkillUIManager : MonoBehaviour
 						PriestPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "프리스트";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Priest";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2220,15 +2220,15 @@ public partial class SkillUIManager : MonoBehaviour
 						TemplerPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "템플러";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Templer";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2238,15 +2238,15 @@ public partial class SkillUIManager : MonoBehaviour
 						WizardPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "위자드";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Wizard";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
@@ -2256,15 +2256,15 @@ public partial class SkillUIManager : MonoBehaviour
 						EnchanterPassiveSkillTree.SetActive(true);
 				        switch(LanguageManager.Instance.currentLanguage)
 				        {
-				        	case 1:
+				        	case (int)LanguageType.KOREAN:
 				        		JobText.text = "인첸터";
 				        		break;
-				        	case 2:
+				        	case (int)LanguageType.ENGLISH:
 								JobText.text = "Enchanter";
 								break;
-				        	case 3:
+				        	case (int)LanguageType.JAPANESE:
 								break;
-				        	case 4:
+				        	case (int)LanguageType.FRENCH:
 				        		break;
 				        }
 						break;
