@@ -468,10 +468,10 @@ public partial class PlayerAI : MonoBehaviour
 
                             if (targetPlayer != null)
                             {
-                                // tempBool 2 means the shared stock of the chosen type was above 0
+                                // potionTaken 2 means the shared stock of the chosen type was above 0
                                 // and one was taken. Only then is the skill cast. Types outside
                                 // 1..6 leave it at 1, so nothing happens.
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerHealthPotionType)
                                 {
@@ -480,7 +480,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -488,7 +488,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -496,7 +496,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -504,7 +504,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -512,7 +512,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -520,12 +520,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     // The potion's restore amount rides in the magic damage
                                     // argument. CheckSkillNo receives it in place of
@@ -546,28 +546,27 @@ public partial class PlayerAI : MonoBehaviour
                         }
 
                         // The mana potion hand-out compares current to total mana. A recipient
-                        // must be under 0.21 mana, even though the local variable names say
-                        // health.
+                        // must be under 0.21 mana.
                         if ((slotOneSkillNo == 262) && playerCurrentPotion > 0 && playerManaPotionType != 0)
                         {
                             GameObject[] players = GameObject.FindGameObjectsWithTag("Player");
-                            float lowestHpPercentage = Mathf.Infinity;
+                            float lowestManaPercentage = Mathf.Infinity;
                             GameObject targetPlayer = null;
 
                             foreach (GameObject player in players)
                             {
-                                float tempHpPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
+                                float tempManaPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
 
-                                if (tempHpPercentage < lowestHpPercentage && tempHpPercentage < 0.21)
+                                if (tempManaPercentage < lowestManaPercentage && tempManaPercentage < 0.21)
                                 {
-                                    lowestHpPercentage = tempHpPercentage;
+                                    lowestManaPercentage = tempManaPercentage;
                                     targetPlayer = player;
                                 }
                             }
 
                             if (targetPlayer != null)
                             {
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerManaPotionType)
                                 {
@@ -576,7 +575,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -584,7 +583,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -592,7 +591,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -600,7 +599,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -608,7 +607,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -616,12 +615,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     AllSkill.Instance.CheckSkillNo(slotOneSkillNo, slotOneSkillLv, playerDamage, playerManaPotionRestore, playerHitRate, playerCriticalRate, playerElementType, targetPlayer, this.gameObject, playerWeaponType);
                                     playerCurrentMana -= slotOneSkillManaCost;
@@ -796,7 +795,7 @@ public partial class PlayerAI : MonoBehaviour
 
                             if (targetPlayer != null)
                             {
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerHealthPotionType)
                                 {
@@ -805,7 +804,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -813,7 +812,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -821,7 +820,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -829,7 +828,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -837,7 +836,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -845,12 +844,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     AllSkill.Instance.CheckSkillNo(slotTwoSkillNo, slotTwoSkillLv, playerDamage, playerHealthPotionRestore, playerHitRate, playerCriticalRate, playerElementType, targetPlayer, this.gameObject, playerWeaponType);
                                     playerCurrentMana -= slotTwoSkillManaCost;
@@ -868,23 +867,23 @@ public partial class PlayerAI : MonoBehaviour
                         if ((slotTwoSkillNo == 262) && playerCurrentPotion > 0 && playerManaPotionType != 0)
                         {
                             GameObject[] players = GameObject.FindGameObjectsWithTag("Player");
-                            float lowestHpPercentage = Mathf.Infinity;
+                            float lowestManaPercentage = Mathf.Infinity;
                             GameObject targetPlayer = null;
 
                             foreach (GameObject player in players)
                             {
-                                float tempHpPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
+                                float tempManaPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
 
-                                if (tempHpPercentage < lowestHpPercentage && tempHpPercentage < 0.21)
+                                if (tempManaPercentage < lowestManaPercentage && tempManaPercentage < 0.21)
                                 {
-                                    lowestHpPercentage = tempHpPercentage;
+                                    lowestManaPercentage = tempManaPercentage;
                                     targetPlayer = player;
                                 }
                             }
 
                             if (targetPlayer != null)
                             {
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerManaPotionType)
                                 {
@@ -893,7 +892,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -901,7 +900,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -909,7 +908,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -917,7 +916,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -925,7 +924,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -933,12 +932,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     AllSkill.Instance.CheckSkillNo(slotTwoSkillNo, slotTwoSkillLv, playerDamage, playerManaPotionRestore, playerHitRate, playerCriticalRate, playerElementType, targetPlayer, this.gameObject, playerWeaponType);
                                     playerCurrentMana -= slotTwoSkillManaCost;
@@ -1112,7 +1111,7 @@ public partial class PlayerAI : MonoBehaviour
 
                             if (targetPlayer != null)
                             {
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerHealthPotionType)
                                 {
@@ -1121,7 +1120,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -1129,7 +1128,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -1137,7 +1136,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -1145,7 +1144,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -1153,7 +1152,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -1161,12 +1160,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     AllSkill.Instance.CheckSkillNo(slotThreeSkillNo, slotThreeSkillLv, playerDamage, playerHealthPotionRestore, playerHitRate, playerCriticalRate, playerElementType, targetPlayer, this.gameObject, playerWeaponType);
                                     playerCurrentMana -= slotThreeSkillManaCost;
@@ -1184,23 +1183,23 @@ public partial class PlayerAI : MonoBehaviour
                         if ((slotThreeSkillNo == 262) && playerCurrentPotion > 0 && playerManaPotionType != 0)
                         {
                             GameObject[] players = GameObject.FindGameObjectsWithTag("Player");
-                            float lowestHpPercentage = Mathf.Infinity;
+                            float lowestManaPercentage = Mathf.Infinity;
                             GameObject targetPlayer = null;
 
                             foreach (GameObject player in players)
                             {
-                                float tempHpPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
+                                float tempManaPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
 
-                                if (tempHpPercentage < lowestHpPercentage && tempHpPercentage < 0.21)
+                                if (tempManaPercentage < lowestManaPercentage && tempManaPercentage < 0.21)
                                 {
-                                    lowestHpPercentage = tempHpPercentage;
+                                    lowestManaPercentage = tempManaPercentage;
                                     targetPlayer = player;
                                 }
                             }
 
                             if (targetPlayer != null)
                             {
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerManaPotionType)
                                 {
@@ -1209,7 +1208,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -1217,7 +1216,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -1225,7 +1224,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -1233,7 +1232,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -1241,7 +1240,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -1249,12 +1248,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     AllSkill.Instance.CheckSkillNo(slotThreeSkillNo, slotThreeSkillLv, playerDamage, playerManaPotionRestore, playerHitRate, playerCriticalRate, playerElementType, targetPlayer, this.gameObject, playerWeaponType);
                                     playerCurrentMana -= slotThreeSkillManaCost;
@@ -1429,7 +1428,7 @@ public partial class PlayerAI : MonoBehaviour
 
                             if (targetPlayer != null)
                             {
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerHealthPotionType)
                                 {
@@ -1438,7 +1437,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -1446,7 +1445,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -1454,7 +1453,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -1462,7 +1461,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -1470,7 +1469,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -1478,12 +1477,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.healthPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedHealthPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     AllSkill.Instance.CheckSkillNo(slotFourSkillNo, slotFourSkillLv, playerDamage, playerHealthPotionRestore, playerHitRate, playerCriticalRate, playerElementType, targetPlayer, this.gameObject, playerWeaponType);
                                     playerCurrentMana -= slotFourSkillManaCost;
@@ -1501,23 +1500,23 @@ public partial class PlayerAI : MonoBehaviour
                         if ((slotFourSkillNo == 262) && playerCurrentPotion > 0 && playerManaPotionType != 0)
                         {
                             GameObject[] players = GameObject.FindGameObjectsWithTag("Player");
-                            float lowestHpPercentage = Mathf.Infinity;
+                            float lowestManaPercentage = Mathf.Infinity;
                             GameObject targetPlayer = null;
 
                             foreach (GameObject player in players)
                             {
-                                float tempHpPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
+                                float tempManaPercentage = player.GetComponent<PlayerAI>().playerCurrentMana / player.GetComponent<PlayerAI>().playerTotalMana;
 
-                                if (tempHpPercentage < lowestHpPercentage && tempHpPercentage < 0.21)
+                                if (tempManaPercentage < lowestManaPercentage && tempManaPercentage < 0.21)
                                 {
-                                    lowestHpPercentage = tempHpPercentage;
+                                    lowestManaPercentage = tempManaPercentage;
                                     targetPlayer = player;
                                 }
                             }
 
                             if (targetPlayer != null)
                             {
-                                int tempBool = 1;
+                                int potionTaken = 1;
 
                                 switch (playerManaPotionType)
                                 {
@@ -1526,7 +1525,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionOneCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionOneCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 2:
@@ -1534,7 +1533,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionTwoCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionTwoCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 3:
@@ -1542,7 +1541,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionThreeCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionThreeCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 4:
@@ -1550,7 +1549,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFourCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFourCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 5:
@@ -1558,7 +1557,7 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionFiveCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionFiveCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                     case 6:
@@ -1566,12 +1565,12 @@ public partial class PlayerAI : MonoBehaviour
                                         {
                                             PotionManager.Instance.manaPotionSixCount--;
                                             PotionManager.Instance.InBattleUsedManaPotionSixCount++;
-                                            tempBool = 2;
+                                            potionTaken = 2;
                                         }
                                         break;
                                 }
 
-                                if (tempBool == 2)
+                                if (potionTaken == 2)
                                 {
                                     AllSkill.Instance.CheckSkillNo(slotFourSkillNo, slotFourSkillLv, playerDamage, playerManaPotionRestore, playerHitRate, playerCriticalRate, playerElementType, targetPlayer, this.gameObject, playerWeaponType);
                                     playerCurrentMana -= slotFourSkillManaCost;
