@@ -44,8 +44,7 @@ public class AllSkill : MonoBehaviour
     {
         PlayerAI pa = caster.GetComponent<PlayerAI>();
         PlayerSkill ps = PlayerSkill.Of(caster);
-        float L = skillLv;
-        float holyM = 1 + (ps == null ? 0 : ps.holyMasteryLv) * 0.025f;
+        float holyMasteryBonus = 1 + (ps == null ? 0 : ps.holyMasteryLv) * 0.025f;
         bool foe = target != null && IsFoe(target, pa);
         bool ally = pa != null && target != null && target.tag == "Player" && target.GetComponent<PlayerAI>() != null;
 
@@ -53,8 +52,8 @@ public class AllSkill : MonoBehaviour
         {
             case 1: // 배쉬
                 if (!foe) break;
-                Hit(target, damage * (1 + 0.2f * L), 0, hitRate, elementType);
-                if (Random.Range(1, 100) < 10 * L)
+                Hit(target, damage * (1 + 0.2f * skillLv), 0, hitRate, elementType);
+                if (Random.Range(1, 100) < 10 * skillLv)
                 {
                     target.SendMessage("Stun", 2f, SendMessageOptions.DontRequireReceiver);
                 }
@@ -62,15 +61,15 @@ public class AllSkill : MonoBehaviour
                 break;
             case 2: // 넉백
                 if (!foe) break;
-                Hit(target, damage * (1 + 0.1f * L), 0, hitRate, elementType);
+                Hit(target, damage * (1 + 0.1f * skillLv), 0, hitRate, elementType);
                 target.SendMessage("GetKnockBack", 4f, SendMessageOptions.DontRequireReceiver);
                 break;
             case 3: // 흡혈, 영웅의 회복은 호출하는 쪽에서
                 if (!foe) break;
-                Hit(target, damage * (1 + 0.1f * L), 0, hitRate, elementType);
+                Hit(target, damage * (1 + 0.1f * skillLv), 0, hitRate, elementType);
                 if (pa == null)
                 {
-                    caster.SendMessage("GetHealed", Mathf.Floor(damage * (1 + 0.1f * L) / 4), SendMessageOptions.DontRequireReceiver);
+                    caster.SendMessage("GetHealed", Mathf.Floor(damage * (1 + 0.1f * skillLv) / 4), SendMessageOptions.DontRequireReceiver);
                 }
                 break;
             case 4: // 버서크
@@ -78,11 +77,11 @@ public class AllSkill : MonoBehaviour
                 break;
             case 21: // 스틸코인
                 if (!foe) break;
-                Hit(target, damage * (1 + 0.1f * L), 0, hitRate, elementType);
+                Hit(target, damage * (1 + 0.1f * skillLv), 0, hitRate, elementType);
                 EnemyAI robbed = target.GetComponent<EnemyAI>();
                 if (pa != null && robbed != null)
                 {
-                    int gold = (int)Mathf.Floor(robbed.enemyGold * 0.1f * L * (1 + 0.1f * ps.stealCoinMasteryLv));
+                    int gold = (int)Mathf.Floor(robbed.enemyGold * 0.1f * skillLv * (1 + 0.1f * ps.stealCoinMasteryLv));
                     GameManager.Instance.gold += gold;
                     GameManager.Instance.goldText.text = GameManager.Instance.gold.ToString("###,###,##0");
                     robbed.StealGold(gold);
@@ -91,7 +90,7 @@ public class AllSkill : MonoBehaviour
             case 22: // 출혈
                 if (!foe) break;
                 Hit(target, damage, 0, hitRate, elementType);
-                float bleedTick = Mathf.Floor(damage * 0.1f * L);
+                float bleedTick = Mathf.Floor(damage * 0.1f * skillLv);
                 float bleedDivisor = ps != null && ps.bleedMasteryLv > 0 ? 200f / ps.bleedMasteryLv : 0;
                 EnemyAI bleedingEnemy = target.GetComponent<EnemyAI>();
                 PlayerAI bleedingPlayer = target.GetComponent<PlayerAI>();
@@ -101,7 +100,7 @@ public class AllSkill : MonoBehaviour
                 break;
             case 23: // 트리플 스탭
                 if (!foe) break;
-                StartCoroutine(Repeat(3, () => Hit(target, damage * (0.5f + 0.05f * L), 0, hitRate, elementType)));
+                StartCoroutine(Repeat(3, () => Hit(target, damage * (0.5f + 0.05f * skillLv), 0, hitRate, elementType)));
                 break;
             case 24: // 회피율 증가
                 if (pa != null && !pa.isIncreaseFlee)
@@ -112,12 +111,12 @@ public class AllSkill : MonoBehaviour
                 break;
             case 41: // 더블 스트레이핑
                 if (!foe) break;
-                StartCoroutine(Repeat(2, () => Strike(pa, 4, target, damage * (1 + 0.1f * L), 0, hitRate, elementType)));
+                StartCoroutine(Repeat(2, () => Strike(pa, 4, target, damage * (1 + 0.1f * skillLv), 0, hitRate, elementType)));
                 SoundManager.Instance.BowAttackSound();
                 break;
             case 42: // 차지 애로우
                 if (!foe) break;
-                Strike(pa, 4, target, damage * (1 + 0.1f * L), 0, hitRate, elementType);
+                Strike(pa, 4, target, damage * (1 + 0.1f * skillLv), 0, hitRate, elementType);
                 target.SendMessage("GetKnockBack", 4f, SendMessageOptions.DontRequireReceiver);
                 SoundManager.Instance.BowAttackSound();
                 break;
@@ -126,19 +125,19 @@ public class AllSkill : MonoBehaviour
                 break;
             case 61: // 매머나이트, 골드는 호출하는 쪽에서
                 if (!foe) break;
-                Strike(pa, weaponType, target, damage * (1 + 0.5f * L), 0, hitRate, elementType);
+                Strike(pa, weaponType, target, damage * (1 + 0.5f * skillLv), 0, hitRate, elementType);
                 break;
             case 62: // 오버 트러스트
                 if (pa != null && !pa.isOverThrust) pa.StartCoroutine(pa.BuffOverThrust(skillLv));
                 break;
             case 81: // 힐
                 if (!ally) break;
-                target.GetComponent<PlayerAI>().GetHealed(Mathf.Floor(magicDamage * (0.5f + 0.5f * L) * holyM));
+                target.GetComponent<PlayerAI>().GetHealed(Mathf.Floor(magicDamage * (0.5f + 0.5f * skillLv) * holyMasteryBonus));
                 SoundManager.Instance.HealSound();
                 break;
             case 82: // 홀리 라이트
                 if (!foe) break;
-                Hit(target, magicDamage * (1 + 0.2f * L) * holyM, 0, hitRate, 5);
+                Hit(target, magicDamage * (1 + 0.2f * skillLv) * holyMasteryBonus, 0, hitRate, 5);
                 SoundManager.Instance.HolyLightSound();
                 break;
             case 83: // 홀리 아머
@@ -156,7 +155,7 @@ public class AllSkill : MonoBehaviour
                 if (!foe) break;
                 int bolt = (skillNo - 99) / 2;
                 GameObject magicArrow = Spawn(magicArrowPrefab, caster);
-                magicArrow.GetComponent<MagicArrow>().CreateMagicArrow(target, skillLv, Mathf.Floor(magicDamage * (1 + 0.2f * L) * Mastery(ps, bolt)), hitRate, bolt, Mathf.Floor(magicDamage * 0.025f * L));
+                magicArrow.GetComponent<MagicArrow>().CreateMagicArrow(target, skillLv, Mathf.Floor(magicDamage * (1 + 0.2f * skillLv) * Mastery(ps, bolt)), hitRate, bolt, Mathf.Floor(magicDamage * 0.025f * skillLv));
                 switch (bolt)
                 {
                     case 1: SoundManager.Instance.FireCastSound(); break;
@@ -173,8 +172,8 @@ public class AllSkill : MonoBehaviour
                 if (!foe) break;
                 foreach (GameObject hit in Area(target.transform.position, midRange, pa))
                 {
-                    Hit(hit, magicDamage * (0.5f + 0.2f * L) * Mastery(ps, 2), 0, hitRate, 2);
-                    if (Random.Range(1, 100) < 7.5f * L)
+                    Hit(hit, magicDamage * (0.5f + 0.2f * skillLv) * Mastery(ps, 2), 0, hitRate, 2);
+                    if (Random.Range(1, 100) < 7.5f * skillLv)
                     {
                         hit.SendMessage("Slow", new float[] { 50, 3 }, SendMessageOptions.DontRequireReceiver);
                     }
@@ -197,8 +196,8 @@ public class AllSkill : MonoBehaviour
                 if (!foe) break;
                 foreach (GameObject hit in Area(target.transform.position, midRange, pa))
                 {
-                    Hit(hit, damage * (0.5f + 0.2f * L), 0, hitRate, elementType);
-                    if (Random.Range(1, 100) < 10 * L)
+                    Hit(hit, damage * (0.5f + 0.2f * skillLv), 0, hitRate, elementType);
+                    if (Random.Range(1, 100) < 10 * skillLv)
                     {
                         hit.SendMessage("Stun", 1f, SendMessageOptions.DontRequireReceiver);
                     }
@@ -210,7 +209,7 @@ public class AllSkill : MonoBehaviour
                 {
                     if (attacker.target == caster && attacker.enemyAttackRange < 300)
                     {
-                        Hit(attacker.gameObject, damage * (1 + 0.2f * L), 0, hitRate, elementType);
+                        Hit(attacker.gameObject, damage * (1 + 0.2f * skillLv), 0, hitRate, elementType);
                     }
                 }
                 break;
@@ -241,17 +240,17 @@ public class AllSkill : MonoBehaviour
                 }
                 if (behind == null) break;
                 caster.transform.position = new Vector2(behind.transform.position.x + 60, behind.transform.position.y);
-                Hit(behind.gameObject, damage * (1 + 0.2f * L), critRate, hitRate, elementType);
+                Hit(behind.gameObject, damage * (1 + 0.2f * skillLv), critRate, hitRate, elementType);
                 break;
             case 162: // 암살
                 if (!foe) break;
-                Hit(target, damage * (1 + 0.4f * L), critRate, hitRate, elementType);
+                Hit(target, damage * (1 + 0.4f * skillLv), critRate, hitRate, elementType);
                 break;
             case 181: // 기습
                 if (!foe) break;
                 foreach (GameObject hit in Area(target.transform.position, midRange, pa))
                 {
-                    Hit(hit, damage * (1 + 0.2f * L), 0, hitRate, elementType);
+                    Hit(hit, damage * (1 + 0.2f * skillLv), 0, hitRate, elementType);
                 }
                 break;
             case 201: // 애로우 샤워: 5연타
@@ -261,7 +260,7 @@ public class AllSkill : MonoBehaviour
                 {
                     foreach (GameObject hit in Area(showered, midRange, pa))
                     {
-                        Hit(hit, damage * (0.1f + 0.05f * L), 0, hitRate, elementType);
+                        Hit(hit, damage * (0.1f + 0.05f * skillLv), 0, hitRate, elementType);
                         hit.SendMessage("ArrowShower", new float[] { 50, 3 }, SendMessageOptions.DontRequireReceiver);
                     }
                 }));
@@ -270,7 +269,7 @@ public class AllSkill : MonoBehaviour
             case 221: // 불협 화음: 맵 전체
                 foreach (GameObject enemy in pa != null ? GameObject.FindGameObjectsWithTag("Enemy") : GameObject.FindGameObjectsWithTag("Player"))
                 {
-                    if (Random.Range(1, 100) < 10 * L)
+                    if (Random.Range(1, 100) < 10 * skillLv)
                     {
                         enemy.SendMessage("Stun", 1f, SendMessageOptions.DontRequireReceiver);
                     }
@@ -280,7 +279,7 @@ public class AllSkill : MonoBehaviour
                 if (!foe) break;
                 foreach (GameObject hit in Area(target.transform.position, midRange, pa))
                 {
-                    Hit(hit, damage * (1 + 0.2f * L), 0, hitRate, elementType);
+                    Hit(hit, damage * (1 + 0.2f * skillLv), 0, hitRate, elementType);
                     if (hit.GetComponent<EnemyAI>() != null)
                     {
                         hit.GetComponent<EnemyAI>().DefenceDown(2, skillLv);
@@ -293,17 +292,17 @@ public class AllSkill : MonoBehaviour
                 break;
             case 261: // 체력포션 피쳐
                 if (!ally) break;
-                target.GetComponent<PlayerAI>().GetHealed(Mathf.Floor(magicDamage * 0.1f * L * (1 + 0.03f * ps.potionstudyLv)));
+                target.GetComponent<PlayerAI>().GetHealed(Mathf.Floor(magicDamage * 0.1f * skillLv * (1 + 0.03f * ps.potionstudyLv)));
                 break;
             case 262: // 마나포션 피쳐
                 if (!ally) break;
-                target.GetComponent<PlayerAI>().GetManaHealed(Mathf.Floor(magicDamage * 0.1f * L * (1 + 0.03f * ps.potionstudyLv)));
+                target.GetComponent<PlayerAI>().GetManaHealed(Mathf.Floor(magicDamage * 0.1f * skillLv * (1 + 0.03f * ps.potionstudyLv)));
                 break;
             case 281: // 하이힐: 모든 파티원
                 if (pa == null) break;
                 foreach (PlayerAI member in Party())
                 {
-                    member.GetHealed(Mathf.Floor(magicDamage * (0.5f + 0.1f * L) * holyM));
+                    member.GetHealed(Mathf.Floor(magicDamage * (0.5f + 0.1f * skillLv) * holyMasteryBonus));
                 }
                 SoundManager.Instance.HealSound();
                 break;
@@ -311,7 +310,7 @@ public class AllSkill : MonoBehaviour
                 if (!foe) break;
                 foreach (GameObject hit in Area(target.transform.position, wideRange, pa))
                 {
-                    Hit(hit, magicDamage * (1 + 0.2f * L) * holyM, 0, hitRate, 5);
+                    Hit(hit, magicDamage * (1 + 0.2f * skillLv) * holyMasteryBonus, 0, hitRate, 5);
                 }
                 SoundManager.Instance.HolyLightSound();
                 break;
@@ -328,12 +327,12 @@ public class AllSkill : MonoBehaviour
                 break;
             case 301: // 큐어
                 if (!ally) break;
-                target.GetComponent<PlayerAI>().GetHealed(Mathf.Floor((damage + magicDamage) * (0.5f + 0.2f * L) * holyM));
+                target.GetComponent<PlayerAI>().GetHealed(Mathf.Floor((damage + magicDamage) * (0.5f + 0.2f * skillLv) * holyMasteryBonus));
                 SoundManager.Instance.HealSound();
                 break;
             case 302: // 홀리 크로스
                 if (!foe) break;
-                Hit(target, (damage + magicDamage) * (1 + 0.2f * L) * holyM, 0, hitRate, 5);
+                Hit(target, (damage + magicDamage) * (1 + 0.2f * skillLv) * holyMasteryBonus, 0, hitRate, 5);
                 SoundManager.Instance.HolyLightSound();
                 break;
             case 303: // 그랜드 크로스: 시전자 기준 십자 모양
@@ -343,7 +342,7 @@ public class AllSkill : MonoBehaviour
                     Vector2 offset = (Vector2)hit.transform.position - center;
                     if (Mathf.Abs(offset.x) <= midRange / 2 || Mathf.Abs(offset.y) <= midRange / 2)
                     {
-                        Hit(hit, (damage + magicDamage) * (0.5f + 0.2f * L) * holyM, 0, hitRate, 5);
+                        Hit(hit, (damage + magicDamage) * (0.5f + 0.2f * skillLv) * holyMasteryBonus, 0, hitRate, 5);
                     }
                 }
                 SoundManager.Instance.HolyLightSound();
@@ -355,7 +354,7 @@ public class AllSkill : MonoBehaviour
                 if (!foe) break;
                 foreach (GameObject hit in Area(target.transform.position, wideRange, pa))
                 {
-                    Hit(hit, magicDamage * (1.5f + 0.2f * L) * Mastery(ps, skillNo - 320), 0, hitRate, skillNo - 320);
+                    Hit(hit, magicDamage * (1.5f + 0.2f * skillLv) * Mastery(ps, skillNo - 320), 0, hitRate, skillNo - 320);
                 }
                 break;
         }
