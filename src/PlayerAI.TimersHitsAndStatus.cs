@@ -414,7 +414,7 @@ public partial class PlayerAI : MonoBehaviour {
         // 1 is an arrow, 2 a staff bolt and 3 a cleric staff bolt. Any other value spawns nothing.
         if (which == 1)
         {
-            GameObject arrow = Instantiate(arrowPrefab) as GameObject;
+            GameObject arrow = Instantiate(arrowPrefab);
             // ArrowKeep has to be in the scene, or the parent lookup fails.
             arrow.transform.parent = GameObject.Find("ArrowKeep").transform;
             arrow.transform.position = new Vector2(gameObject.transform.position.x, gameObject.transform.position.y + 40);
@@ -423,14 +423,14 @@ public partial class PlayerAI : MonoBehaviour {
         }
         if (which == 2)
         {
-            GameObject arrow = Instantiate(staffAttackPrefab) as GameObject;
+            GameObject arrow = Instantiate(staffAttackPrefab);
             arrow.transform.parent = GameObject.Find("ArrowKeep").transform;
             arrow.transform.position = new Vector2(gameObject.transform.position.x, gameObject.transform.position.y + 40);
             arrow.GetComponent<Arrow>().CreateArrow(target, damage, cri, hit, eletype);
         }
         if (which == 3)
         {
-            GameObject arrow = Instantiate(clericStaffAttackPrefab) as GameObject;
+            GameObject arrow = Instantiate(clericStaffAttackPrefab);
             arrow.transform.parent = GameObject.Find("ArrowKeep").transform;
             arrow.transform.position = new Vector2(gameObject.transform.position.x, gameObject.transform.position.y + 40);
             arrow.GetComponent<Arrow>().CreateArrow(target, damage, cri, hit, eletype);
