@@ -181,7 +181,7 @@ public partial class PlayerAI : MonoBehaviour
                     // 1 means no stock was taken and 2 means a potion was consumed. A type outside
                     // 1–6, or an empty stock, leaves it at 1, so no mana, cooldown or charge is
                     // spent.
-                    int Check_existence = 1;
+                    int potionTaken = 1;
                     switch (playerHealthPotionType)
                     {
                         case 1:
@@ -192,7 +192,7 @@ public partial class PlayerAI : MonoBehaviour
                                 // counts must stay paired.
                                 PotionManager.Instance.healthPotionOneCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionOneCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 2:
@@ -200,7 +200,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionTwoCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionTwoCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 3:
@@ -208,7 +208,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionThreeCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionThreeCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 4:
@@ -216,7 +216,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionFourCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionFourCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 5:
@@ -224,7 +224,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionFiveCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionFiveCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 6:
@@ -232,11 +232,11 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionSixCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionSixCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                     }
-                    if(Check_existence == 2)
+                    if(potionTaken == 2)
                     {
                         // The restore amount is passed in the magic-damage argument position, and
                         // the chosen ally is the target.
@@ -273,7 +273,7 @@ public partial class PlayerAI : MonoBehaviour
                 }
                 if (tempFriend != null)
                 {
-                    int Check_existence = 1;
+                    int potionTaken = 1;
                     switch (playerManaPotionType)
                     {
                         case 1:
@@ -281,7 +281,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionOneCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionOneCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 2:
@@ -289,7 +289,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionTwoCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionTwoCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 3:
@@ -297,7 +297,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionThreeCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionThreeCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 4:
@@ -305,7 +305,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionFourCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionFourCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 5:
@@ -313,7 +313,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionFiveCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionFiveCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 6:
@@ -321,11 +321,11 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionSixCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionSixCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                     }
-                    if(Check_existence == 2)
+                    if(potionTaken == 2)
                     {
                         AllSkill.Instance.CheckSkillNo(slotOneSkillNo, slotOneSkillLv, playerDamage, playerManaPotionRestore, playerHitRate,
                         playerCriticalRate, playerElementType, tempFriend, this.gameObject, playerWeaponType);
@@ -496,7 +496,7 @@ public partial class PlayerAI : MonoBehaviour
                 if (tempFriend != null)
                 {
                     // 2 only after a potion was taken from stock.
-                    int Check_existence = 1;
+                    int potionTaken = 1;
                     switch (playerHealthPotionType)
                     {
                         case 1:
@@ -504,7 +504,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionOneCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionOneCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 2:
@@ -512,7 +512,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionTwoCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionTwoCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 3:
@@ -520,7 +520,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionThreeCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionThreeCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 4:
@@ -528,7 +528,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionFourCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionFourCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 5:
@@ -536,7 +536,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionFiveCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionFiveCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 6:
@@ -544,11 +544,11 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.healthPotionSixCount--;
                                 PotionManager.Instance.InBattleUsedHealthPotionSixCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                     }
-                    if(Check_existence == 2)
+                    if(potionTaken == 2)
                     {
                         AllSkill.Instance.CheckSkillNo(slotTwoSkillNo, slotTwoSkillLv, playerDamage, playerHealthPotionRestore, playerHitRate,
                         playerCriticalRate, playerElementType, tempFriend, this.gameObject, playerWeaponType);
@@ -580,7 +580,7 @@ public partial class PlayerAI : MonoBehaviour
                 if(tempFriend != null)
                 {
                     // 2 only after a potion was taken from stock.
-                    int Check_existence = 1;
+                    int potionTaken = 1;
                     switch (playerManaPotionType)
                     {
                         case 1:
@@ -588,7 +588,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionOneCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionOneCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 2:
@@ -596,7 +596,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionTwoCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionTwoCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 3:
@@ -604,7 +604,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionThreeCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionThreeCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 4:
@@ -612,7 +612,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionFourCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionFourCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 5:
@@ -620,7 +620,7 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionFiveCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionFiveCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                         case 6:
@@ -628,11 +628,11 @@ public partial class PlayerAI : MonoBehaviour
                             {
                                 PotionManager.Instance.manaPotionSixCount--;
                                 PotionManager.Instance.InBattleUsedManaPotionSixCount++;
-                                Check_existence = 2;
+                                potionTaken = 2;
                             }
                             break;
                     }
-                    if (Check_existence == 2)
+                    if (potionTaken == 2)
                     {
                         AllSkill.Instance.CheckSkillNo(slotTwoSkillNo, slotTwoSkillLv, playerDamage, playerManaPotionRestore, playerHitRate,
                         playerCriticalRate, playerElementType, tempFriend, this.gameObject, playerWeaponType);
