@@ -75,8 +75,7 @@ public class CanonBall : MonoBehaviour
             if (target != null)
             {
                 // Heads for the target's pivot itself at 1100 units per second.
-                Vector2 v = Vector2.MoveTowards(transform.position, new Vector2(target.transform.position.x, target.transform.position.y ), 1100 * Time.deltaTime);
-                transform.position = v;
+                transform.position = Vector2.MoveTowards(transform.position, new Vector2(target.transform.position.x, target.transform.position.y ), 1100 * Time.deltaTime);
             }
 
 

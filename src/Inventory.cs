@@ -391,9 +391,7 @@ public class Inventory : MonoBehaviour
     //인벤토리로드
     public void LoadInventory(string invenSaveData)
     {
-        string tmp = invenSaveData;
-
-        string[] itemsInInven = tmp.Split(';'); //각 스트링배열을 ';'마다 스트링배열로 나누어 임의의 스트링배열인 itemsInInven에 넣어줌
+        string[] itemsInInven = invenSaveData.Split(';'); //각 스트링배열을 ';'마다 스트링배열로 나누어 임의의 스트링배열인 itemsInInven에 넣어줌
 
         // The loop stops one short because every saved entry ends with ';', so Split leaves an
         // empty last element; "0-Potion-3-0;" splits into "0-Potion-3-0" and "". An empty string

@@ -89,9 +89,9 @@ public class MageAttack : MonoBehaviour
 			}
 			if(target != null)
 			{
-				Vector2 nn = new Vector2(target.transform.position.x, target.transform.position.y + 20);
+				Vector2 targetPos = new Vector2(target.transform.position.x, target.transform.position.y + 20);
 				// Moves 800 units per second toward a point 20 above the target.
-				transform.position = Vector2.MoveTowards(transform.position, nn, 800 * Time.deltaTime);
+				transform.position = Vector2.MoveTowards(transform.position, targetPos, 800 * Time.deltaTime);
 			}
 
 			yield return null;

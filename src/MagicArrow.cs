@@ -224,9 +224,9 @@ public class MagicArrow : MonoBehaviour
 			}
 			if(target != null) // 275의 높이를 가지는 몬스터의 경우 화살이 몬스터의 몸을 뚫고 지나가는 현상이 발생하는데 이를 방지한다.
 			{
-				Vector2 nn = new Vector2(target.transform.position.x, target.transform.position.y + 20);
+				Vector2 targetPos = new Vector2(target.transform.position.x, target.transform.position.y + 20);
 				// Moves 1000 units per second regardless of frame rate.
-				transform.position = Vector2.MoveTowards(transform.position, nn, 1000 * Time.deltaTime);
+				transform.position = Vector2.MoveTowards(transform.position, targetPos, 1000 * Time.deltaTime);
 			}
 			yield return null;
 		}

@@ -107,8 +107,7 @@ public class MonsterArrow : MonoBehaviour
             {
                 // Aims 20 units above the target's pivot at 1500 units per second. MoveTowards
                 // never overshoots that point.
-                Vector2 v = Vector2.MoveTowards(transform.position, new Vector2(target.transform.position.x, target.transform.position.y + 20), 1500 * Time.deltaTime);
-                transform.position = v;
+                transform.position = Vector2.MoveTowards(transform.position, new Vector2(target.transform.position.x, target.transform.position.y + 20), 1500 * Time.deltaTime);
             }
 
 

@@ -109,8 +109,7 @@ public class Spear : MonoBehaviour
             {
                 // Slowest projectile: 800 units per second toward a point 20 units above the
                 // target's pivot.
-                Vector2 v = Vector2.MoveTowards(transform.position, new Vector2(target.transform.position.x, target.transform.position.y + 20), 800 * Time.deltaTime);
-                transform.position = v;
+                transform.position = Vector2.MoveTowards(transform.position, new Vector2(target.transform.position.x, target.transform.position.y + 20), 800 * Time.deltaTime);
             }
 
 
