@@ -27,11 +27,11 @@ public class CombatTextManager : MonoBehaviour
 
     public void CreateText(Vector3 position, string text, Color color, bool crit = false)
     {
-        GameObject sct = Instantiate(textPrefab, position, Quaternion.identity);
-        sct.transform.parent = textCanvas;
-        sct.transform.localScale = new Vector3(1, 1, 1);
-        sct.GetComponent<CombatText>().Initialize(speed, direction, fadeTime, crit);
-        sct.GetComponent<Text>().text = text;
-        sct.GetComponent<Text>().color = color;
+        GameObject combatText = Instantiate(textPrefab, position, Quaternion.identity);
+        combatText.transform.parent = textCanvas;
+        combatText.transform.localScale = new Vector3(1, 1, 1);
+        combatText.GetComponent<CombatText>().Initialize(speed, direction, fadeTime, crit);
+        combatText.GetComponent<Text>().text = text;
+        combatText.GetComponent<Text>().color = color;
     }
 }
