@@ -91,8 +91,8 @@ public class DarkBall : MonoBehaviour
 		{
 			float[] info = {Mathf.Floor((playerMagicDamage / 2 + playerMagicDamage * (skillLevel / 5)) * (1 + (passiveSkillLevel) / 50)), playerCriticalRate, playerHitRate, playerElementType};
 			// The circle is centred on the ball itself, matching the gizmo's 130 radius.
-			Collider2D[] stuns = Physics2D.OverlapCircleAll(transform.position, 130f);
-			foreach(Collider2D col in stuns)
+			Collider2D[] hits = Physics2D.OverlapCircleAll(transform.position, 130f);
+			foreach(Collider2D col in hits)
 			{
 				if(col.tag == "Enemy")
 				{
@@ -119,8 +119,8 @@ public class DarkBall : MonoBehaviour
 		else if(isplayer == 2)
 		{
 			float[] info = {Mathf.Floor((playerMagicDamage / 2 + playerMagicDamage * (skillLevel / 5)) * (1 + (passiveSkillLevel) / 50)), playerCriticalRate, playerHitRate, playerElementType};
-			Collider2D[] stuns = Physics2D.OverlapCircleAll(transform.position, 130f);
-			foreach(Collider2D col in stuns)
+			Collider2D[] hits = Physics2D.OverlapCircleAll(transform.position, 130f);
+			foreach(Collider2D col in hits)
 			{
 				if(col.tag == "Player")
 				{

@@ -108,8 +108,8 @@ public class SeismicShove : MonoBehaviour
 			// For example, damage 100, level 5 and passive 10 give (50 + 100) × 1.2 = 180. The
 			// levels are floats here, so the divisions do not truncate.
 			float[] info = {Mathf.Floor((playerMagicDamage / 2 + playerMagicDamage * (skillLevel / 5)) * (1 + (passiveSkillLevel) / 50)), playerCriticalRate, playerHitRate, playerElementType};
-			Collider2D[] stuns = Physics2D.OverlapCircleAll(circlePos, 130f);
-			foreach(Collider2D col in stuns)
+			Collider2D[] hits = Physics2D.OverlapCircleAll(circlePos, 130f);
+			foreach(Collider2D col in hits)
 			{
 				if(col.tag == "Enemy")
 				{
@@ -126,8 +126,8 @@ public class SeismicShove : MonoBehaviour
 		else if(isplayer == 2)
 		{
 			float[] info = {Mathf.Floor((playerMagicDamage / 2 + playerMagicDamage * (skillLevel / 5)) * (1 + (passiveSkillLevel) / 50)), playerCriticalRate, playerHitRate, playerElementType};
-			Collider2D[] stuns = Physics2D.OverlapCircleAll(circlePos, 130f);
-			foreach(Collider2D col in stuns)
+			Collider2D[] hits = Physics2D.OverlapCircleAll(circlePos, 130f);
+			foreach(Collider2D col in hits)
 			{
 				if(col.tag == "Player")
 				{
