@@ -380,7 +380,7 @@ public class LobbyInventoryTests
         Assert.Equal("궁수", scene.stats[2].jobText.text);
         Assert.True(scene.ui.charStatusHolder.activeSelf && scene.ui.charStatsThree.activeSelf);
         Assert.False(scene.ui.charStatsOne.activeSelf);
-        scene.language.currentLanguage = 2;
+        scene.language.currentLanguage = (int)LanguageType.ENGLISH;
         scene.stats[4].JobNo = 19;
         scene.ui.OnClickCharStatsFive();
         Assert.Equal("Priest", scene.stats[4].jobText.text);

@@ -42,7 +42,7 @@ public class SkillTreeTests
     [Fact]
     public void AnAdvancedJobShowsItsOwnTreesAndItsNameInEnglish()
     {
-        scene.language.currentLanguage = 2;
+        scene.language.currentLanguage = (int)LanguageType.ENGLISH;
         scene.stats[3].JobNo = 17;
         ui.PlayerSkillTreeOpen(4);
         Assert.Equal("BlackSmith", ui.JobText.text);
@@ -89,7 +89,7 @@ public class SkillTreeTests
         Assert.True(ui.PassiveSkillManageWindow.activeSelf);
         Assert.Equal("한손검 마스터리", ui.PSkillNameText.text);
         Assert.Equal("2/10", ui.PSkillLvText.text);
-        scene.language.currentLanguage = 2;
+        scene.language.currentLanguage = (int)LanguageType.ENGLISH;
         ui.OnClickSkillBtn("한손검 마스터리");
         Assert.Equal("Onehand Sword Mastery", ui.PSkillNameText.text);
         Assert.StartsWith("Increase damage", ui.PDescriptionText.text);
