@@ -4,7 +4,7 @@ using TMPro;
 
 public partial class PlayerAI : MonoBehaviour {
     /// <summary>
-    /// The enum is named as it stands, and its members are used by other parts of the class.
+    /// What the hero is doing: CheckPlayerState sets it and PlayerAction acts on it.
     /// </summary>
     public enum PlayerState {
         move,

@@ -63,8 +63,6 @@ public partial class SkillUIManager : MonoBehaviour
                         PassiveSkillLv = PlayerOneSkill.Instance.agilityMasteryLv.ToString() + "/10";
                         break;
                     case 35:
-                        // efficentBattleLv keeps its spelling as declared on the skill class.
-                        // Renaming it here alone would not compile.
                         PassiveSkillLv = PlayerOneSkill.Instance.efficentBattleLv.ToString() + "/5";
                         break;
                     case 36:

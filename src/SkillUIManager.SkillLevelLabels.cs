@@ -65,8 +65,6 @@ public partial class SkillUIManager : MonoBehaviour
 						// 2, 13 and 14 for every player.
 						bleedmasteryText.text = PlayerOneSkill.Instance.bleedMasteryLv + "/5";
 						agilitymasteryText.text = PlayerOneSkill.Instance.agilityMasteryLv + "/10";
-						// The level field is spelled efficentBattleLv, while the label is
-						// efficientbattleText. Both names are used as they stand in every block.
 						efficientbattleText.text = PlayerOneSkill.Instance.efficentBattleLv + "/5";
 						swiftattackText.text = PlayerOneSkill.Instance.swiftAttackLv + "/5";
 						break;
